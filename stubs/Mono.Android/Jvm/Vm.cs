@@ -281,7 +281,7 @@ namespace Jvm {
 
 		static void FillFromManaged (ClassInfo ci, Type t)
 		{
-			if (t.IsClass)
+			if (t.IsClass && ci.Name != "java/lang/Object")
 				ci.Super ??= BoundAncestorName (t);
 			foreach (var i in t.GetInterfaces ())
 				if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir && !ci.Interfaces.Contains (ir.Name))

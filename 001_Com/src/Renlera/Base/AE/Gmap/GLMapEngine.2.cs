@@ -6,9 +6,8 @@ using Com.Renlera.Base.Amap.Mapcore;
 using Com.Renlera.Base.Amap.Mapcore.Maploader.NetworkState;
 using Com.Renlera.Base.AE.Gmap.Gesture;
 using Com.Renlera.Base.AE.Gmap.Gloverlay;
-using Com.Renlera.Base.AE.Gmap.TextureCache;
 using Java.Interop;
-using Javax.Microedition.Khronos.EGL;
+using Javax.Microedition.Khronos.Egl;
 
 namespace Com.Renlera.Base.AE.Gmap
 {
