@@ -10,46 +10,6 @@ namespace Com.Tencent.Imsdk.Group {
 	/// </java-name>
 	public partial class GroupManager : global::Java.Lang.Object {
 
-		/// <java-name>
-		/// initGroupAttributes
-		/// </java-name>
-		[global::Android.Runtime.Register ("initGroupAttributes", "(Ljava/lang/String;Ljava/util/HashMap;Lcom/tencent/imsdk/common/IMCallback;)V", "GetInitGroupAttributes_Ljava_lang_String_Ljava_util_HashMap_Lcom_tencent_imsdk_common_IMCallback_Handler")]
-		public virtual unsafe void InitGroupAttributes (string groupID, global::System.Collections.Generic.IDictionary<string, string>? attributes, global::Com.Tencent.Imsdk.Common.IMCallback? callback)
-		{
-			// The id must match the Java name and signature exactly; a mismatch makes the method
-			// lookup fail at runtime.
-			const string __id = "initGroupAttributes.(Ljava/lang/String;Ljava/util/HashMap;Lcom/tencent/imsdk/common/IMCallback;)V";
-			// NewString makes a JNI local reference that this method owns; it is released in the
-			// finally block whether or not the Java call throws.
-			IntPtr native_groupID = JNIEnv.NewString (groupID);
-			// The dictionary is copied into a new Java HashMap local reference, which must be
-			// deleted after the call; a null dictionary gives IntPtr.Zero.
-			IntPtr native_attributes = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (attributes);
-			try {
-				// stackalloc keeps the argument block off the managed heap; the array length must
-				// match the parameter count in the JNI signature in __id, here three.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (native_groupID);
-				__args [1] = new JniArgumentValue (native_attributes);
-				// A null callback reaches Java as a null reference, so Java never gets a handle to
-				// a collected wrapper.
-				__args [2] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
-				// InvokeVirtualVoidMethod dispatches virtually, so a Java subclass override runs
-				// instead of the base Java method.
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			} finally {
-				// Local references are released even when the Java call throws, so repeated calls
-				// do not fill the JNI local reference table.
-				JNIEnv.DeleteLocalRef (native_groupID);
-				JNIEnv.DeleteLocalRef (native_attributes);
-				// The GC.KeepAlive calls stop the managed wrappers from being collected while Java
-				// still uses their handles; plain strings need none because their JNI copies were
-				// made up front.
-				global::System.GC.KeepAlive (attributes);
-				global::System.GC.KeepAlive (callback);
-			}
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this through the name given in the Register attribute to get the delegate

@@ -20,11 +20,14 @@ namespace Com.Tencent.Imsdk.Group
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
                 // A null string is passed to Java as null (IntPtr.Zero). A non-null string becomes
                 // a new JNI local reference that this method owns and must delete.
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 // The list is converted to a Java list handle owned by this method. It is released
                 // unconditionally in the finally block.
-                __args [1] = new JniArgumentValue (global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1));
-                __args [2] = new JniArgumentValue (p2 != null ? JNIEnv.NewString (p2) : IntPtr.Zero);
+                IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+                __args [1] = new JniArgumentValue (native_p1);
+                IntPtr native_p2 = p2 != null ? JNIEnv.NewString (p2) : IntPtr.Zero;
+                __args [2] = new JniArgumentValue (native_p2);
                 // The callback's existing handle is borrowed, not duplicated, so it is never
                 // deleted here. A null callback reaches Java as null.
                 __args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
@@ -40,13 +43,13 @@ namespace Com.Tencent.Imsdk.Group
                 // Only delete what was created. When p0 was null, no reference exists and slot 0
                 // holds IntPtr.Zero.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                     // The list handle was always produced by ToLocalJniHandle, so it is released
                     // with no null check, unlike the strings.
-                    JNIEnv.DeleteLocalRef (__args [1].Handle);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 if (p2 != null) {
-                        JNIEnv.DeleteLocalRef (__args [2].Handle);
+                        JNIEnv.DeleteLocalRef (native_p2);
                 }
                 // Keeps the managed list and callback reachable until the Java call has returned.
                 // Otherwise the GC could collect a peer whose handle Java is still reading.
@@ -95,8 +98,10 @@ namespace Com.Tencent.Imsdk.Group
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 // A null p0 goes to Java as null. Otherwise a local reference is created here and
                 // released in the finally block.
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
-                __args [1] = new JniArgumentValue (global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1));
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
+                IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
                 // The try starts only after every argument has been converted. Cleanup then covers
                 // the call itself.
@@ -105,10 +110,10 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // The string slot is released only if it was created.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                     // The list reference is always owned here and always released.
-                    JNIEnv.DeleteLocalRef (__args [1].Handle);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 // These stay alive through the call so Java never sees a handle whose managed peer
                 // has been finalized.
                 GC.KeepAlive (p1);
@@ -148,7 +153,8 @@ namespace Com.Tencent.Imsdk.Group
             {
                 // Two slots: group string, then callback.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
                 // The finally block must run after the call to release the string's local
                 // reference on both success and failure.
@@ -157,7 +163,7 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // Only a non-null p0 produced a reference to delete.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                 // The callback handle is borrowed. Keeping p1 alive is all that is needed; no
                 // reference is deleted.
@@ -234,9 +240,11 @@ namespace Com.Tencent.Imsdk.Group
             {
                 // Slot order follows the descriptor: string, list, callback.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 // A list reference is created here and must be released in the finally block.
-                __args [1] = new JniArgumentValue (global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1));
+                IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
                 // The try covers the call so both owned references are freed even on an exception.
                 try {
@@ -244,10 +252,10 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // The string reference exists only when p0 was non-null.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                     // The list handle is always owned by this method.
-                    JNIEnv.DeleteLocalRef (__args [1].Handle);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 GC.KeepAlive (p1);
                 GC.KeepAlive (p2);
                 }
@@ -282,7 +290,8 @@ namespace Com.Tencent.Imsdk.Group
                 // Four slots: the two primitives sit between the string and the callback, as in
                 // the descriptor "(Ljava/lang/String;IJ...)".
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 // An int is passed by value and needs no cleanup.
                 __args [1] = new JniArgumentValue (p1);
                 // A long is passed by value and must stay a long to match J in the signature.
@@ -294,7 +303,7 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // Release the string reference only if one was created.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                 // Only the callback needs keeping alive. The primitives hold no handles.
                 GC.KeepAlive (p3);
@@ -331,9 +340,11 @@ namespace Com.Tencent.Imsdk.Group
             {
                 // String, list, callback, in descriptor order.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 // Owned list reference, released in the finally block.
-                __args [1] = new JniArgumentValue (global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1));
+                IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+                __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
                 // Inside try so both owned references are freed even if Java throws.
                 try {
@@ -341,10 +352,10 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // The string reference exists only for a non-null p0.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                     // The list reference is released unconditionally.
-                    JNIEnv.DeleteLocalRef (__args [1].Handle);
+                    JNIEnv.DeleteLocalRef (native_p1);
                 GC.KeepAlive (p1);
                 GC.KeepAlive (p2);
                 }
@@ -379,7 +390,8 @@ namespace Com.Tencent.Imsdk.Group
             {
                 // Two slots: group string, then callback.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero);
+                IntPtr native_p0 = p0 != null ? JNIEnv.NewString (p0) : IntPtr.Zero;
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
                 // The finally block releases the string reference whatever the outcome.
                 try {
@@ -387,7 +399,7 @@ namespace Com.Tencent.Imsdk.Group
             } finally {
                 // Delete only a reference this method created.
                 if (p0 != null) {
-                        JNIEnv.DeleteLocalRef (__args [0].Handle);
+                        JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p1);
                 }
@@ -424,14 +436,15 @@ namespace Com.Tencent.Imsdk.Group
                 // Two slots: id list, then callback.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 // The list is the only owned reference in this method.
-                __args [0] = new JniArgumentValue (global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0));
+                IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+                __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
                 // Inside try so the list reference is freed even on failure.
                 try {
                     _members.InstanceMethods.InvokeVirtualVoidMethod ("nativeGetGroupsInfo.(Ljava/util/List;Lcom/tencent/imsdk/common/IMCallback;)V", this, __args);
             } finally {
                     // Always released, since ToLocalJniHandle produced it unconditionally.
-                    JNIEnv.DeleteLocalRef (__args [0].Handle);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 // Keeps both managed objects alive past the Java call.
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);

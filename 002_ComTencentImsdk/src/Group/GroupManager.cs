@@ -290,6 +290,24 @@ namespace Com.Tencent.Imsdk.Group
         }
 
 #pragma warning disable 0169
+        static global::System.Delegate GetDeleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_Handler ()
+        {
+            if (cb_deleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_ == null)
+                cb_deleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_DeleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_);
+            return cb_deleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_;
+        }
+
+        static void n_DeleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_groupID, global::System.IntPtr native_topicIDList, global::System.IntPtr native__callback)
+        {
+            global::Com.Tencent.Imsdk.Group.GroupManager __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            string? groupID = global::Android.Runtime.JNIEnv.GetString (native_groupID, JniHandleOwnership.DoNotTransfer);
+            global::System.Collections.Generic.IList<string>? topicIDList = global::Android.Runtime.JavaList<string>.FromJniHandle (native_topicIDList, JniHandleOwnership.DoNotTransfer);
+            global::Com.Tencent.Imsdk.Common.IMCallback? _callback = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Common.IMCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
+            __this.DeleteTopic (groupID!, topicIDList, _callback);
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
         /// <summary>
         /// This returns the delegate that Java's native-method registration binds to the Java
         /// method dismissGroup. It is named in the Register attribute's third argument, and the two

@@ -40,4 +40,273 @@ namespace Com.Tencent.Imsdk.Manager {
 		[global::Android.Runtime.Register ("onUserStatusChanged", "(Ljava/util/List;)V", "GetOnUserStatusChanged_Ljava_util_List_Handler:Com.Tencent.Imsdk.Manager.ISDKListenerInvoker, android_imsdk_plus")]
 		void OnUserStatusChanged ([global::Android.Runtime.GenericParameter ("com.tencent.imsdk.relationship.UserStatus")] global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Relationship.UserStatus>? p0);
 	}
+
+	[global::Android.Runtime.Register ("com/tencent/imsdk/manager/SDKListener", DoNotGenerateAcw=true)]
+	internal partial class ISDKListenerInvoker : global::Java.Lang.Object, global::Com.Tencent.Imsdk.Manager.ISDKListener {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/manager/SDKListener", typeof (ISDKListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Tencent.Imsdk.Manager.ISDKListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.tencent.imsdk.manager.SDKListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ISDKListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onConnectFailed_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnConnectFailed_ILjava_lang_String_Handler ()
+		{
+			if (cb_onConnectFailed_ILjava_lang_String_ == null)
+				cb_onConnectFailed_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_OnConnectFailed_ILjava_lang_String_);
+			return cb_onConnectFailed_ILjava_lang_String_;
+		}
+
+		static void n_OnConnectFailed_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnConnectFailed (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onConnectFailed_ILjava_lang_String_;
+		public unsafe void OnConnectFailed (int p0, string? p1)
+		{
+			if (id_onConnectFailed_ILjava_lang_String_ == IntPtr.Zero)
+				id_onConnectFailed_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onConnectFailed", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConnectFailed_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_onConnectSuccess;
+#pragma warning disable 0169
+		static Delegate GetOnConnectSuccessHandler ()
+		{
+			if (cb_onConnectSuccess == null)
+				cb_onConnectSuccess = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnConnectSuccess);
+			return cb_onConnectSuccess;
+		}
+
+		static void n_OnConnectSuccess (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnConnectSuccess ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onConnectSuccess;
+		public unsafe void OnConnectSuccess ()
+		{
+			if (id_onConnectSuccess == IntPtr.Zero)
+				id_onConnectSuccess = JNIEnv.GetMethodID (class_ref, "onConnectSuccess", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConnectSuccess);
+		}
+
+		static Delegate? cb_onConnecting;
+#pragma warning disable 0169
+		static Delegate GetOnConnectingHandler ()
+		{
+			if (cb_onConnecting == null)
+				cb_onConnecting = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnConnecting);
+			return cb_onConnecting;
+		}
+
+		static void n_OnConnecting (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnConnecting ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onConnecting;
+		public unsafe void OnConnecting ()
+		{
+			if (id_onConnecting == IntPtr.Zero)
+				id_onConnecting = JNIEnv.GetMethodID (class_ref, "onConnecting", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConnecting);
+		}
+
+		static Delegate? cb_onKickedOffline;
+#pragma warning disable 0169
+		static Delegate GetOnKickedOfflineHandler ()
+		{
+			if (cb_onKickedOffline == null)
+				cb_onKickedOffline = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnKickedOffline);
+			return cb_onKickedOffline;
+		}
+
+		static void n_OnKickedOffline (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnKickedOffline ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onKickedOffline;
+		public unsafe void OnKickedOffline ()
+		{
+			if (id_onKickedOffline == IntPtr.Zero)
+				id_onKickedOffline = JNIEnv.GetMethodID (class_ref, "onKickedOffline", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onKickedOffline);
+		}
+
+		static Delegate? cb_onLog_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnLog_ILjava_lang_String_Handler ()
+		{
+			if (cb_onLog_ILjava_lang_String_ == null)
+				cb_onLog_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_OnLog_ILjava_lang_String_);
+			return cb_onLog_ILjava_lang_String_;
+		}
+
+		static void n_OnLog_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnLog (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onLog_ILjava_lang_String_;
+		public unsafe void OnLog (int p0, string? p1)
+		{
+			if (id_onLog_ILjava_lang_String_ == IntPtr.Zero)
+				id_onLog_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onLog", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLog_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_;
+#pragma warning disable 0169
+		static Delegate GetOnSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_Handler ()
+		{
+			if (cb_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_ == null)
+				cb_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_);
+			return cb_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_;
+		}
+
+		static void n_OnSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Relationship.UserInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnSelfInfoUpdated (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_;
+		public unsafe void OnSelfInfoUpdated (global::Com.Tencent.Imsdk.Relationship.UserInfo? p0)
+		{
+			if (id_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_ == IntPtr.Zero)
+				id_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_ = JNIEnv.GetMethodID (class_ref, "onSelfInfoUpdated", "(Lcom/tencent/imsdk/relationship/UserInfo;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelfInfoUpdated_Lcom_tencent_imsdk_relationship_UserInfo_, __args);
+		}
+
+		static Delegate? cb_onUserSigExpired;
+#pragma warning disable 0169
+		static Delegate GetOnUserSigExpiredHandler ()
+		{
+			if (cb_onUserSigExpired == null)
+				cb_onUserSigExpired = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnUserSigExpired);
+			return cb_onUserSigExpired;
+		}
+
+		static void n_OnUserSigExpired (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnUserSigExpired ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onUserSigExpired;
+		public unsafe void OnUserSigExpired ()
+		{
+			if (id_onUserSigExpired == IntPtr.Zero)
+				id_onUserSigExpired = JNIEnv.GetMethodID (class_ref, "onUserSigExpired", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUserSigExpired);
+		}
+
+		static Delegate? cb_onUserStatusChanged_Ljava_util_List_;
+#pragma warning disable 0169
+		static Delegate GetOnUserStatusChanged_Ljava_util_List_Handler ()
+		{
+			if (cb_onUserStatusChanged_Ljava_util_List_ == null)
+				cb_onUserStatusChanged_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnUserStatusChanged_Ljava_util_List_);
+			return cb_onUserStatusChanged_Ljava_util_List_;
+		}
+
+		static void n_OnUserStatusChanged_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Manager.ISDKListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Relationship.UserStatus>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnUserStatusChanged (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onUserStatusChanged_Ljava_util_List_;
+		public unsafe void OnUserStatusChanged (global::System.Collections.Generic.IList<global::Com.Tencent.Imsdk.Relationship.UserStatus>? p0)
+		{
+			if (id_onUserStatusChanged_Ljava_util_List_ == IntPtr.Zero)
+				id_onUserStatusChanged_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onUserStatusChanged", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Tencent.Imsdk.Relationship.UserStatus>.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUserStatusChanged_Ljava_util_List_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
 }

@@ -16,4 +16,115 @@ namespace Com.Tencent.Imsdk.V2 {
 		[global::Android.Runtime.Register ("onSuccess", "()V", "GetOnSuccessHandler:Com.Tencent.Imsdk.V2.IV2TIMCallbackInvoker, android_imsdk_plus")]
 		void OnSuccess ();
 	}
+
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMCallback", DoNotGenerateAcw=true)]
+	internal partial class IV2TIMCallbackInvoker : global::Java.Lang.Object, global::Com.Tencent.Imsdk.V2.IV2TIMCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMCallback", typeof (IV2TIMCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Tencent.Imsdk.V2.IV2TIMCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.tencent.imsdk.v2.V2TIMCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IV2TIMCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onError_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnError_ILjava_lang_String_Handler ()
+		{
+			if (cb_onError_ILjava_lang_String_ == null)
+				cb_onError_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_OnError_ILjava_lang_String_);
+			return cb_onError_ILjava_lang_String_;
+		}
+
+		static void n_OnError_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onError_ILjava_lang_String_;
+		public unsafe void OnError (int p0, string? p1)
+		{
+			if (id_onError_ILjava_lang_String_ == IntPtr.Zero)
+				id_onError_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_onSuccess;
+#pragma warning disable 0169
+		static Delegate GetOnSuccessHandler ()
+		{
+			if (cb_onSuccess == null)
+				cb_onSuccess = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnSuccess);
+			return cb_onSuccess;
+		}
+
+		static void n_OnSuccess (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnSuccess ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onSuccess;
+		public unsafe void OnSuccess ()
+		{
+			if (id_onSuccess == IntPtr.Zero)
+				id_onSuccess = JNIEnv.GetMethodID (class_ref, "onSuccess", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSuccess);
+		}
+	}
 }

@@ -13,4 +13,93 @@ namespace Com.Tencent.Imsdk.V2 {
 		[global::Android.Runtime.Register ("onComplete", "(ILjava/lang/String;Ljava/lang/Object;)V", "GetOnComplete_ILjava_lang_String_Ljava_lang_Object_Handler:Com.Tencent.Imsdk.V2.IV2TIMCompleteCallbackInvoker, android_imsdk_plus")]
 		void OnComplete (int p0, string? p1, [global::Android.Runtime.GenericParameter ("T")] global::Java.Lang.Object? p2);
 	}
+
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMCompleteCallback", DoNotGenerateAcw=true)]
+	internal partial class IV2TIMCompleteCallbackInvoker : global::Java.Lang.Object, global::Com.Tencent.Imsdk.V2.IV2TIMCompleteCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMCompleteCallback", typeof (IV2TIMCompleteCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Tencent.Imsdk.V2.IV2TIMCompleteCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMCompleteCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.tencent.imsdk.v2.V2TIMCompleteCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IV2TIMCompleteCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onComplete_ILjava_lang_String_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetOnComplete_ILjava_lang_String_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onComplete_ILjava_lang_String_Ljava_lang_Object_ == null)
+				cb_onComplete_ILjava_lang_String_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILL_V) n_OnComplete_ILjava_lang_String_Ljava_lang_Object_);
+			return cb_onComplete_ILjava_lang_String_Ljava_lang_Object_;
+		}
+
+		static void n_OnComplete_ILjava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMCompleteCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.OnComplete (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onComplete_ILjava_lang_String_Ljava_lang_Object_;
+		public unsafe void OnComplete (int p0, string? p1, global::Java.Lang.Object? p2)
+		{
+			if (id_onComplete_ILjava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onComplete_ILjava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(ILjava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onComplete_ILjava_lang_String_Ljava_lang_Object_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+	}
 }

@@ -13,4 +13,110 @@ namespace Com.Tencent.Imsdk.V2 {
 		[global::Android.Runtime.Register ("onProgress", "(I)V", "GetOnProgress_IHandler:Com.Tencent.Imsdk.V2.IV2TIMSendCallbackInvoker, android_imsdk_plus")]
 		void OnProgress (int p0);
 	}
+
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMSendCallback", DoNotGenerateAcw=true)]
+	internal partial class IV2TIMSendCallbackInvoker : global::Java.Lang.Object, global::Com.Tencent.Imsdk.V2.IV2TIMSendCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMSendCallback", typeof (IV2TIMSendCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Tencent.Imsdk.V2.IV2TIMSendCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMSendCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.tencent.imsdk.v2.V2TIMSendCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IV2TIMSendCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_onError_ILjava_lang_String_;
+		public unsafe void OnError (int p0, string? p1)
+		{
+			if (id_onError_ILjava_lang_String_ == IntPtr.Zero)
+				id_onError_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		IntPtr id_onSuccess_Ljava_lang_Object_;
+		public unsafe void OnSuccess (global::Java.Lang.Object? p0)
+		{
+			if (id_onSuccess_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onSuccess_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onSuccess", "(Ljava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSuccess_Ljava_lang_Object_, __args);
+		}
+
+		static Delegate? cb_onProgress_I;
+#pragma warning disable 0169
+		static Delegate GetOnProgress_IHandler ()
+		{
+			if (cb_onProgress_I == null)
+				cb_onProgress_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnProgress_I);
+			return cb_onProgress_I;
+		}
+
+		static void n_OnProgress_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMSendCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnProgress (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onProgress_I;
+		public unsafe void OnProgress (int p0)
+		{
+			if (id_onProgress_I == IntPtr.Zero)
+				id_onProgress_I = JNIEnv.GetMethodID (class_ref, "onProgress", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProgress_I, __args);
+		}
+	}
 }

@@ -17,4 +17,118 @@ namespace Com.Tencent.Imsdk.V2 {
 		[global::Android.Runtime.Register ("onSuccess", "(Ljava/lang/Object;)V", "GetOnSuccess_Ljava_lang_Object_Handler:Com.Tencent.Imsdk.V2.IV2TIMValueCallbackInvoker, android_imsdk_plus")]
 		void OnSuccess ([global::Android.Runtime.GenericParameter ("T")] global::Java.Lang.Object? p0);
 	}
+
+	[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMValueCallback", DoNotGenerateAcw=true)]
+	internal partial class IV2TIMValueCallbackInvoker : global::Java.Lang.Object, global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/v2/V2TIMValueCallback", typeof (IV2TIMValueCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.tencent.imsdk.v2.V2TIMValueCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IV2TIMValueCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onError_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnError_ILjava_lang_String_Handler ()
+		{
+			if (cb_onError_ILjava_lang_String_ == null)
+				cb_onError_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_OnError_ILjava_lang_String_);
+			return cb_onError_ILjava_lang_String_;
+		}
+
+		static void n_OnError_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onError_ILjava_lang_String_;
+		public unsafe void OnError (int p0, string? p1)
+		{
+			if (id_onError_ILjava_lang_String_ == IntPtr.Zero)
+				id_onError_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_onSuccess_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetOnSuccess_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onSuccess_Ljava_lang_Object_ == null)
+				cb_onSuccess_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSuccess_Ljava_lang_Object_);
+			return cb_onSuccess_Ljava_lang_Object_;
+		}
+
+		static void n_OnSuccess_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.IV2TIMValueCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnSuccess (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onSuccess_Ljava_lang_Object_;
+		public unsafe void OnSuccess (global::Java.Lang.Object? p0)
+		{
+			if (id_onSuccess_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onSuccess_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onSuccess", "(Ljava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSuccess_Ljava_lang_Object_, __args);
+		}
+	}
 }

@@ -61,7 +61,7 @@ namespace Com.Tencent.Imsdk.V2
 		/// running the no-argument Java constructor "()V".
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public V2TIMSignalingManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe V2TIMSignalingManager () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object is already bound to this wrapper. Returning
 			// here avoids creating and leaking a second Java instance.

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Imsdk.Message {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']"
+	[global::Android.Runtime.Register ("com/tencent/imsdk/message/GroupMessageReceipt", DoNotGenerateAcw=true)]
+	public class GroupMessageReceipt : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/message/GroupMessageReceipt", typeof (GroupMessageReceipt));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected GroupMessageReceipt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']/constructor[@name='GroupMessageReceipt' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe GroupMessageReceipt () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_getGroupID;
+#pragma warning disable 0169
+		static Delegate GetGetGroupIDHandler ()
+		{
+			if (cb_getGroupID == null)
+				cb_getGroupID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGroupID);
+			return cb_getGroupID;
+		}
+
+		static IntPtr n_GetGroupID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.GroupMessageReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.GroupID);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']/method[@name='getGroupID' and count(parameter)=0]"
+		public virtual unsafe string? GroupID {
+			[Register ("getGroupID", "()Ljava/lang/String;", "GetGetGroupIDHandler")]
+			get {
+				const string __id = "getGroupID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getMsgID;
+#pragma warning disable 0169
+		static Delegate GetGetMsgIDHandler ()
+		{
+			if (cb_getMsgID == null)
+				cb_getMsgID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMsgID);
+			return cb_getMsgID;
+		}
+
+		static IntPtr n_GetMsgID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.GroupMessageReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.MsgID);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']/method[@name='getMsgID' and count(parameter)=0]"
+		public virtual unsafe string? MsgID {
+			[Register ("getMsgID", "()Ljava/lang/String;", "GetGetMsgIDHandler")]
+			get {
+				const string __id = "getMsgID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Imsdk.Message {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']"
+	[global::Android.Runtime.Register ("com/tencent/imsdk/message/Message", DoNotGenerateAcw=true)]
+	public class Message : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/imsdk/message/Message", typeof (Message));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/constructor[@name='Message' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe Message () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate? cb_getGroupID;
+#pragma warning disable 0169
+		static Delegate GetGetGroupIDHandler ()
+		{
+			if (cb_getGroupID == null)
+				cb_getGroupID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGroupID);
+			return cb_getGroupID;
+		}
+
+		static IntPtr n_GetGroupID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.GroupID);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getGroupID' and count(parameter)=0]"
+		public virtual unsafe string? GroupID {
+			[Register ("getGroupID", "()Ljava/lang/String;", "GetGetGroupIDHandler")]
+			get {
+				const string __id = "getGroupID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getMsgID;
+#pragma warning disable 0169
+		static Delegate GetGetMsgIDHandler ()
+		{
+			if (cb_getMsgID == null)
+				cb_getMsgID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMsgID);
+			return cb_getMsgID;
+		}
+
+		static IntPtr n_GetMsgID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.MsgID);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getMsgID' and count(parameter)=0]"
+		public virtual unsafe string? MsgID {
+			[Register ("getMsgID", "()Ljava/lang/String;", "GetGetMsgIDHandler")]
+			get {
+				const string __id = "getMsgID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getSenderUserID;
+#pragma warning disable 0169
+		static Delegate GetGetSenderUserIDHandler ()
+		{
+			if (cb_getSenderUserID == null)
+				cb_getSenderUserID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSenderUserID);
+			return cb_getSenderUserID;
+		}
+
+		static IntPtr n_GetSenderUserID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.SenderUserID);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getSenderUserID' and count(parameter)=0]"
+		public virtual unsafe string? SenderUserID {
+			[Register ("getSenderUserID", "()Ljava/lang/String;", "GetGetSenderUserIDHandler")]
+			get {
+				const string __id = "getSenderUserID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getTimestamp;
+#pragma warning disable 0169
+		static Delegate GetGetTimestampHandler ()
+		{
+			if (cb_getTimestamp == null)
+				cb_getTimestamp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetTimestamp);
+			return cb_getTimestamp;
+		}
+
+		static long n_GetTimestamp (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Timestamp;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getTimestamp' and count(parameter)=0]"
+		public virtual unsafe long Timestamp {
+			[Register ("getTimestamp", "()J", "GetGetTimestampHandler")]
+			get {
+				const string __id = "getTimestamp.()J";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+	}
+}
