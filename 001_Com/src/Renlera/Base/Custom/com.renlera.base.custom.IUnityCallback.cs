@@ -4,7 +4,7 @@ namespace Com.Renlera.Base.Custom
 {
     [global::Android.Runtime.Register ("com/renlera/base/custom/IUnityCallback", "", "Com.Renlera.Base.Custom.IUnityCallbackInvoker")]
     public partial interface IUnityCallback : 
-        global::Java.Lang.IObject {
+        global::Android.Runtime.IJavaObject {
 	
         // Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.custom']/interface[@name='IUnityCallback']/method[@name='UnityRenderEvent' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register ("UnityRenderEvent", "(I)V", "GetUnityRenderEvent_IHandler:Com.Renlera.Base.Custom.IUnityCallbackInvoker, AMap3DMap")]

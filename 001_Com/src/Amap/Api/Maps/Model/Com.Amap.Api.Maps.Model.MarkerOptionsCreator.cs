@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 namespace Com.Amap.Api.Maps.Model {
 	/// <summary>
 	/// Binds the Java class by its JNI name; DoNotGenerateAcw means no Java callable wrapper is

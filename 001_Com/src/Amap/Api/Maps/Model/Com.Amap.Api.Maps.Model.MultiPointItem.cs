@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 namespace Com.Amap.Api.Maps.Model {
 	/// <summary>
 	/// Binding for a single point of a multi-point layer; each property forwards to the Java getter

@@ -206,7 +206,7 @@ namespace Com.Amap.Api.Maps.Model {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (p1);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// StartCreateInstance chooses the Java constructor from the runtime type, so a
 				// managed subclass gets its generated Java peer rather than a plain CrossOverlay.
 				// The signature string must match the Register attribute exactly.
@@ -401,7 +401,7 @@ namespace Com.Amap.Api.Maps.Model {
 			/// assembly. The runtime resolves them by these strings, so a rename of the getter, the
 			/// invoker or the assembly must be mirrored here.
 			/// </summary>
-			[Register ("onGenerateComplete", "(Landroid/graphics/Bitmap;I)V", "GetOnGenerateComplete_Landroid_graphics_Bitmap_IHandler:Com.Amap.Api.Maps.Model.CrossOverlay/IGenerateCrossImageListenerInvoker, MelnoVia")]
+			[Register ("onGenerateComplete", "(Landroid/graphics/Bitmap;I)V", "GetOnGenerateComplete_Landroid_graphics_Bitmap_IHandler:Com.Amap.Api.Maps.Model.CrossOverlay/IGenerateCrossImageListenerInvoker, AMap3DMap")]
 			void OnGenerateComplete (global::Android.Graphics.Bitmap? p0, int p1);
 		}
 
@@ -541,7 +541,7 @@ namespace Com.Amap.Api.Maps.Model {
 			/// The same connector rule applies to the update callback. The getter name and the
 			/// assembly must match.
 			/// </summary>
-			[Register ("onUpdate", "(ILcom/amap/api/maps/model/CrossOverlay$UpdateItem;)V", "GetOnUpdate_ILcom_amap_api_maps_model_CrossOverlay_UpdateItem_Handler:Com.Amap.Api.Maps.Model.CrossOverlay/IOnCrossVectorUpdateListenerInvoker, MelnoVia")]
+			[Register ("onUpdate", "(ILcom/amap/api/maps/model/CrossOverlay$UpdateItem;)V", "GetOnUpdate_ILcom_amap_api_maps_model_CrossOverlay_UpdateItem_Handler:Com.Amap.Api.Maps.Model.CrossOverlay/IOnCrossVectorUpdateListenerInvoker, AMap3DMap")]
 			void OnUpdate (int p0, global::Com.Amap.Api.Maps.Model.CrossOverlay.UpdateItem? p1);
 		}
 

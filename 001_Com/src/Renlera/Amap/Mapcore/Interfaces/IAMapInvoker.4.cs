@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Renlera.Amap.Mapcore.Interfaces
 {
 
-	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/interfaces/IAMap", DoNotGenerateAcw=true)]
 	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
 		// signature: removeOnMapTouchListener(Lcom/amap/api/maps/AMap$OnMapTouchListener;)V
 		public unsafe void RemoveOnMapTouchListener (global::Com.Amap.Api.Maps.AMap.IOnMapTouchListener p0)
@@ -614,6 +613,18 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 			// this method returns.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCustomMapStylePath (p0);
+		}
+
+		// signature: setCustomMapStylePath(Ljava/lang/String;)V
+		public unsafe void SetCustomMapStylePath (string p0)
+		{
+			if (id_setCustomMapStylePath_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCustomMapStylePath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCustomMapStylePath", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setCustomMapStylePath_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
 		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Renlera.Amap.Mapcore.Interfaces {
-	[Register ("com/renlera/amap/mapcore/interfaces/IAMap", DoNotGenerateAcw=true)]
 	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
 
 		public unsafe void SetOnIndoorBuildingActiveListener (global::Com.Amap.Api.Maps.AMap.IOnIndoorBuildingActiveListener? p0)
@@ -24,6 +23,22 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			// throws comes back to this call.
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_, __args);
 		}
+
+#pragma warning disable 0169
+		static Delegate GetSetOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_Handler ()
+		{
+			if (cb_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_ == null)
+				cb_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_);
+			return cb_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
+		}
+
+		static void n_SetOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap __this = global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Amap.Api.Maps.AMap.IOnIndoorBuildingActiveListener? p0 = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.AMap.IOnIndoorBuildingActiveListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetOnIndoorBuildingActiveListener (p0);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Cached delegate for the Java-to-managed callback. It is kept in a static field so it
@@ -455,5 +470,19 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				JNIEnv.CopyArray (p0, native_p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void SetTrafficStyleWithTextureData (byte[]? p0)
+		{
+			if (id_setTrafficStyleWithTextureData_arrayB == IntPtr.Zero)
+				id_setTrafficStyleWithTextureData_arrayB = JNIEnv.GetMethodID (class_ref, "setTrafficStyleWithTextureData", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficStyleWithTextureData_arrayB, __args);
+			if (p0 is not null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -5,6 +5,8 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 {
 	[global::Android.Runtime.Register ("com/renlera/amap/mapcore/interfaces/IAMap", DoNotGenerateAcw=true)]
 	internal partial class IAMapInvoker : global::Java.Lang.Object, IAMap {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/renlera/amap/mapcore/interfaces/IAMap", typeof (IAMapInvoker));
+
 		/// <summary>
 		/// This is the class of the bound Java interface type. Validate uses it for the instance
 		/// check; it is not the concrete class stored in class_ref.
@@ -154,6 +156,13 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		/// rule as id_getAMapProjection.
 		/// </summary>
 		IntPtr id_getAMapUiSettings;
+		public unsafe global::Java.Lang.Object AMapUiSettings {
+			get {
+				if (id_getAMapUiSettings == IntPtr.Zero)
+					id_getAMapUiSettings = JNIEnv.GetMethodID (class_ref, "getAMapUiSettings", "()Ljava/lang/Object;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getAMapUiSettings), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
 		/// <summary>
 		/// Every Java method gets a static callback delegate, prefixed cb_, and a per-instance
@@ -325,55 +334,37 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		IntPtr id_animateCamera_Lcom_amap_api_maps_CameraUpdate_;
 		static Delegate cb_animateCameraWithCallback_Lcom_amap_api_maps_CameraUpdate_Lcom_amap_api_maps_AMap_CancelableCallback_;
 		IntPtr id_animateCameraWithCallback_Lcom_amap_api_maps_CameraUpdate_Lcom_amap_api_maps_AMap_CancelableCallback_;
-		static Delegate cb_animateCameraWithDurationAndCallback_Lcom_amap_api_maps_CameraUpdate_JLcom_amap_api_maps_AMap_CancelableCallback_;
 		/// <summary>
 		/// This method takes a CameraUpdate, then J (a long), then a CancelableCallback, in that
 		/// order. The slot name must follow the Java parameter order.
 		/// </summary>
 		IntPtr id_animateCameraWithDurationAndCallback_Lcom_amap_api_maps_CameraUpdate_JLcom_amap_api_maps_AMap_CancelableCallback_;
-		static Delegate cb_calculateZoomToSpanLevel_IIIILcom_amap_api_maps_model_LatLng_Lcom_amap_api_maps_model_LatLng_;
 		/// <summary>
 		/// The four I's mean four int parameters, followed by two LatLng values.
 		/// </summary>
 		IntPtr id_calculateZoomToSpanLevel_IIIILcom_amap_api_maps_model_LatLng_Lcom_amap_api_maps_model_LatLng_;
-		static Delegate cb_canStopMapRender;
 		IntPtr id_canStopMapRender;
-		static Delegate cb_changeSurface_Ljavax_microedition_khronos_opengles_GL10_II;
 		IntPtr id_changeSurface_Ljavax_microedition_khronos_opengles_GL10_II;
-		static Delegate cb_checkMapState_Lcom_renlera_amap_api_mapcore_IGLMapState_;
 		IntPtr id_checkMapState_Lcom_renlera_amap_api_mapcore_IGLMapState_;
 		/// <summary>
 		/// clear and clear_Z are two Java overloads, one with no arguments and one taking a
 		/// boolean. Each needs its own ID because the signatures differ.
 		/// </summary>
-		static Delegate cb_clear;
 		IntPtr id_clear;
-		static Delegate cb_clear_Z;
 		IntPtr id_clear_Z;
-		static Delegate cb_createGLOverlay_I;
 		IntPtr id_createGLOverlay_I;
-		static Delegate cb_createSurface_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_;
 		IntPtr id_createSurface_Ljavax_microedition_khronos_opengles_GL10_Ljavax_microedition_khronos_egl_EGLConfig_;
-		static Delegate cb_destroy;
 		IntPtr id_destroy;
-		static Delegate cb_destroySurface_I;
 		IntPtr id_destroySurface_I;
-		static Delegate cb_drawFrame_Ljavax_microedition_khronos_opengles_GL10_;
 		IntPtr id_drawFrame_Ljavax_microedition_khronos_opengles_GL10_;
 		/// <summary>
 		/// The array prefix marks an array parameter, here an array of DPoint.
 		/// </summary>
-		static Delegate cb_getLatLngRect_arrayLcom_renlera_amap_mapcore_DPoint_;
 		IntPtr id_getLatLngRect_arrayLcom_renlera_amap_mapcore_DPoint_;
-		static Delegate cb_getMapPrintScreen_Lcom_amap_api_maps_AMap_onMapPrintScreenListener_;
 		IntPtr id_getMapPrintScreen_Lcom_amap_api_maps_AMap_onMapPrintScreenListener_;
-		static Delegate cb_getMapScreenShot_Lcom_amap_api_maps_AMap_OnMapScreenShotListener_;
 		IntPtr id_getMapScreenShot_Lcom_amap_api_maps_AMap_OnMapScreenShotListener_;
-		static Delegate cb_getProjectionMatrix;
 		IntPtr id_getProjectionMatrix;
-		static Delegate cb_getViewMatrix;
 		IntPtr id_getViewMatrix;
-		static Delegate cb_getZoomToSpanLevel_Lcom_amap_api_maps_model_LatLng_Lcom_amap_api_maps_model_LatLng_;
 		IntPtr id_getZoomToSpanLevel_Lcom_amap_api_maps_model_LatLng_Lcom_amap_api_maps_model_LatLng_;
 		static Delegate cb_loadWorldVectorMap_Z;
 		IntPtr id_loadWorldVectorMap_Z;
@@ -409,44 +400,26 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		IntPtr id_removeOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_;
 		static Delegate cb_removeOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
 		IntPtr id_removeOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
-		static Delegate cb_removeOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
 		IntPtr id_removeOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
-		static Delegate cb_removeOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_;
 		IntPtr id_removeOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_;
-		static Delegate cb_removeOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_;
 		IntPtr id_removeOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_;
-		static Delegate cb_removeOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_;
 		IntPtr id_removeOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_;
-		static Delegate cb_removeOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_;
 		IntPtr id_removeOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_;
 		/// <summary>
 		/// removecache is spelled in lower case in Java, and the lookup name is case-sensitive.
 		/// </summary>
-		static Delegate cb_removecache;
 		IntPtr id_removecache;
-		static Delegate cb_removecache_Lcom_amap_api_maps_AMap_OnCacheRemoveListener_;
 		IntPtr id_removecache_Lcom_amap_api_maps_AMap_OnCacheRemoveListener_;
-		static Delegate cb_renderSurface_Ljavax_microedition_khronos_opengles_GL10_;
 		IntPtr id_renderSurface_Ljavax_microedition_khronos_opengles_GL10_;
-		static Delegate cb_requestRender;
 		IntPtr id_requestRender;
-		static Delegate cb_resetMinMaxZoomPreference;
 		IntPtr id_resetMinMaxZoomPreference;
-		static Delegate cb_resetRenderTime;
 		IntPtr id_resetRenderTime;
-		static Delegate cb_set3DBuildingEnabled_Z;
 		IntPtr id_set3DBuildingEnabled_Z;
-		static Delegate cb_setAMapGestureListener_Lcom_amap_api_maps_model_AMapGestureListener_;
 		IntPtr id_setAMapGestureListener_Lcom_amap_api_maps_model_AMapGestureListener_;
-		static Delegate cb_setCenterToPixel_II;
 		IntPtr id_setCenterToPixel_II;
-		static Delegate cb_setConstructingRoadEnable_Z;
 		IntPtr id_setConstructingRoadEnable_Z;
-		static Delegate cb_setCustomMapStyle_Lcom_amap_api_maps_model_CustomMapStyleOptions_;
 		IntPtr id_setCustomMapStyle_Lcom_amap_api_maps_model_CustomMapStyleOptions_;
-		static Delegate cb_setCustomMapStyleID_Ljava_lang_String_;
 		IntPtr id_setCustomMapStyleID_Ljava_lang_String_;
-		static Delegate cb_setCustomMapStylePath_Ljava_lang_String_;
 		IntPtr id_setCustomMapStylePath_Ljava_lang_String_;
 		static Delegate cb_setCustomRenderer_Lcom_amap_api_maps_CustomRenderer_;
 		IntPtr id_setCustomRenderer_Lcom_amap_api_maps_CustomRenderer_;
@@ -492,35 +465,20 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces
 		IntPtr id_setOnCameraChangeListener_Lcom_amap_api_maps_AMap_OnCameraChangeListener_;
 		static Delegate cb_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
 		IntPtr id_setOnIndoorBuildingActiveListener_Lcom_amap_api_maps_AMap_OnIndoorBuildingActiveListener_;
-		static Delegate cb_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
 		IntPtr id_setOnInfoWindowClickListener_Lcom_amap_api_maps_AMap_OnInfoWindowClickListener_;
-		static Delegate cb_setOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
 		IntPtr id_setOnMapClickListener_Lcom_amap_api_maps_AMap_OnMapClickListener_;
-		static Delegate cb_setOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_;
 		IntPtr id_setOnMapLongClickListener_Lcom_amap_api_maps_AMap_OnMapLongClickListener_;
-		static Delegate cb_setOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
 		IntPtr id_setOnMapTouchListener_Lcom_amap_api_maps_AMap_OnMapTouchListener_;
-		static Delegate cb_setOnMaploadedListener_Lcom_amap_api_maps_AMap_OnMapLoadedListener_;
 		IntPtr id_setOnMaploadedListener_Lcom_amap_api_maps_AMap_OnMapLoadedListener_;
-		static Delegate cb_setOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
 		IntPtr id_setOnMarkerClickListener_Lcom_amap_api_maps_AMap_OnMarkerClickListener_;
-		static Delegate cb_setOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_;
 		IntPtr id_setOnMarkerDragListener_Lcom_amap_api_maps_AMap_OnMarkerDragListener_;
-		static Delegate cb_setOnMultiPointClickListener_Lcom_amap_api_maps_AMap_OnMultiPointClickListener_;
 		IntPtr id_setOnMultiPointClickListener_Lcom_amap_api_maps_AMap_OnMultiPointClickListener_;
-		static Delegate cb_setOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_;
 		IntPtr id_setOnMyLocationChangeListener_Lcom_amap_api_maps_AMap_OnMyLocationChangeListener_;
-		static Delegate cb_setOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_;
 		IntPtr id_setOnPOIClickListener_Lcom_amap_api_maps_AMap_OnPOIClickListener_;
-		static Delegate cb_setOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_;
 		IntPtr id_setOnPolylineClickListener_Lcom_amap_api_maps_AMap_OnPolylineClickListener_;
-		static Delegate cb_setRenderFps_I;
 		IntPtr id_setRenderFps_I;
-		static Delegate cb_setRoadArrowEnable_Z;
 		IntPtr id_setRoadArrowEnable_Z;
-		static Delegate cb_setRunLowFrame_Z;
 		IntPtr id_setRunLowFrame_Z;
-		static Delegate cb_setTrafficStyleWithTextureData_arrayB;
 		IntPtr id_setTrafficStyleWithTextureData_arrayB;
 		static Delegate cb_setVisibilityEx_I;
 		IntPtr id_setVisibilityEx_I;

@@ -5,6 +5,15 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 
 	internal partial class IAMapInvoker : global::Java.Lang.Object, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap {
 
+#pragma warning disable 0169
+		static Delegate GetGetNativeEngineIDHandler ()
+		{
+			if (cb_getNativeEngineID == null)
+				cb_getNativeEngineID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetNativeEngineID);
+			return cb_getNativeEngineID;
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Java calls this when it invokes getNativeEngineID on a managed object that implements
 		/// IAMap. The value comes from the managed property, not from Java.

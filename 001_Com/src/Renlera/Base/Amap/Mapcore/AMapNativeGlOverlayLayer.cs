@@ -56,7 +56,7 @@ public class AMapNativeGlOverlayLayer : global::Com.Renlera.Base.Amap.Mapcore.Na
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new global::System.InvalidCastException (
-					$"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.renlera.base.amap.mapcore.AMapNativeGlOverlayLayer.NativeFunCallListener'.");
+					$"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.renlera.base.amap.mapcore.AMapNativeGlOverlayLayer.NativeFunCallListener'.");
 			return handle;
 		}
 

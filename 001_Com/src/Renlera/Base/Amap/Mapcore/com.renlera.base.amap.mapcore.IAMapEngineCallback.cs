@@ -8,7 +8,7 @@ using Java.Interop;
 namespace Com.Renlera.Base.Amap.Mapcore
 {
     [global::Android.Runtime.Register ("com/renlera/base/amap/mapcore/IAMapEngineCallback", "", "Com.Renlera.Base.Amap.Mapcore.IAMapEngineCallbackInvoker")]
-    public partial interface IAMapEngineCallback : global::Java.Lang.IObject {
+    public partial interface IAMapEngineCallback : global::Android.Runtime.IJavaObject {
 
         /// <summary>
         /// The Java method returns a raw java.util.List, marshalled here as

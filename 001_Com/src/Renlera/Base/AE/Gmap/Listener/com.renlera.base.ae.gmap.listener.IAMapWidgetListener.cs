@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Renlera.Base.AE.Gmap.Listener
 {
     [global::Android.Runtime.Register ("com/renlera/base/ae/gmap/listener/AMapWidgetListener", "", "Com.Renlera.Base.AE.Gmap.Listener.IAMapWidgetListenerInvoker")]
-    public partial interface IAMapWidgetListener : global::Java.Lang.IObject {
+    public partial interface IAMapWidgetListener : global::Android.Runtime.IJavaObject {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.ae.gmap.listener']/interface[@name='AMapWidgetListener']/method[@name='invalidateCompassView' and count(parameter)=0]"
         [Register ("invalidateCompassView", "()V", "GetInvalidateCompassViewHandler:Com.Renlera.Base.AE.Gmap.Listener.IAMapWidgetListenerInvoker, AMap3DMap")]

@@ -7,7 +7,7 @@ using Com.Renlera.Amap.Mapcore;
 namespace Com.Renlera.Base.Amap.Api.Mapcore
 {
     [global::Android.Runtime.Register ("com/renlera/base/amap/api/mapcore/InfoWindowCalculate", "", "Com.Renlera.Base.Amap.Api.Mapcore.IInfoWindowCalculateInvoker")]
-    public partial interface IInfoWindowCalculate : global::Java.Lang.IObject {
+    public partial interface IInfoWindowCalculate : global::Android.Runtime.IJavaObject {
 
         /// <summary>
         /// Read-only and bound to the Java getter "getAnchor" through its JNI signature. The

@@ -5,26 +5,8 @@ using Com.Renlera.Base.AE.Gmap;
 namespace Com.Renlera.Base.Amap.Mapcore.Interfaces
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']"
-	[Register ("com/renlera/base/amap/mapcore/interfaces/IAMapListener", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JniTypeSignature ("com/renlera/base/amap/mapcore/interfaces/IAMapListener", GenerateJavaPeer=false)]
-	public interface IAMapListener : global::Java.Lang.IJavaObject {
-		void AfterAnimation ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']/method[@name='afterDrawFrame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.base.ae.gmap.GLMapState']]"
-		[Register ("afterDrawFrame", "(ILcom/renlera/base/ae/gmap/GLMapState;)V", "")]
-		void AfterDrawFrame (int p0, GLMapState p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']/method[@name='afterDrawLabel' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.base.ae.gmap.GLMapState']]"
-		[Register ("afterDrawLabel", "(ILcom/renlera/base/ae/gmap/GLMapState;)V", "")]
-		void AfterDrawLabel (int p0, GLMapState p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']/method[@name='afterRendererOver' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.base.ae.gmap.GLMapState']]"
-		[Register ("afterRendererOver", "(ILcom/renlera/base/ae/gmap/GLMapState;)V", "")]
-		void AfterRendererOver (int p0, GLMapState p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']/method[@name='beforeDrawLabel' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.base.ae.gmap.GLMapState']]"
-		[Register ("beforeDrawLabel", "(ILcom/renlera/base/ae/gmap/GLMapState;)V", "")]
-		void BeforeDrawLabel (int p0, GLMapState p1);
+	public partial interface IAMapListener : global::Android.Runtime.IJavaObject {
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']"

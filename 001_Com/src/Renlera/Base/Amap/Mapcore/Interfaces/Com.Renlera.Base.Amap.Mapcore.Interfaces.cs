@@ -6,24 +6,8 @@ using Com.Renlera.Amap.Mapcore.Animation;
 namespace Com.Renlera.Base.Amap.Mapcore.Interfaces
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAnimation']"
-	[Register ("com/renlera/base/amap/mapcore/interfaces/IAnimation", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JniTypeSignature ("com/renlera/base/amap/mapcore/interfaces/IAnimation", GenerateJavaPeer=false)]
-	public interface IAnimation : global::Java.Lang.IJavaObject {
-		/// <summary>
-		/// The argument may be null and is passed to Java as a null reference.
-		/// </summary>
-		void SetAnimation (GLAnimation? p0);
-
-		/// <summary>
-		/// The argument may be null and is passed to Java as a null reference.
-		/// </summary>
-		void SetAnimationListener (global::Com.Amap.Api.Maps.Model.Animation.Animation.IAnimationListener? p0);
-
-		/// <summary>
-		/// Returns the boolean reported by the Java implementation. This layer gives it no further
-		/// meaning.
-		/// </summary>
-		bool StartAnimation ();
+	public partial interface IAnimation : global::Android.Runtime.IJavaObject {
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAnimation']"

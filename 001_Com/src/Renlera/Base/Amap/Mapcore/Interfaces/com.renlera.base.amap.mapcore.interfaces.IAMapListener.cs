@@ -4,7 +4,7 @@ using Com.Renlera.Base.AE.Gmap;
 namespace Com.Renlera.Base.Amap.Mapcore.Interfaces
 {
     [global::Android.Runtime.Register ("com/renlera/base/amap/mapcore/interfaces/IAMapListener", "", "Com.Renlera.Base.Amap.Mapcore.Interfaces.IAMapListenerInvoker")]
-    public partial interface IAMapListener : global::Java.Lang.IObject {
+    public partial interface IAMapListener : global::Android.Runtime.IJavaObject {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAMapListener']/method[@name='afterAnimation' and count(parameter)=0]"
         [Register ("afterAnimation", "()V", "GetAfterAnimationHandler:Com.Renlera.Base.Amap.Mapcore.Interfaces.IAMapListenerInvoker, AMap3DMap")]

@@ -5,7 +5,7 @@ using Com.Renlera.Amap.Mapcore.Animation;
 namespace Com.Renlera.Base.Amap.Mapcore.Interfaces
 {
     [global::Android.Runtime.Register ("com/renlera/base/amap/mapcore/interfaces/IAnimation", "", "Com.Renlera.Base.Amap.Mapcore.Interfaces.IAnimationInvoker")]
-    public partial interface IAnimation : global::Java.Lang.IObject {
+    public partial interface IAnimation : global::Android.Runtime.IJavaObject {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.base.amap.mapcore.interfaces']/interface[@name='IAnimation']/method[@name='setAnimation' and count(parameter)=1 and parameter[1][@type='com.renlera.amap.mapcore.animation.GLAnimation']]"
         [Register ("setAnimation", "(Lcom/renlera/amap/mapcore/animation/GLAnimation;)V", "GetSetAnimation_Lcom_renlera_amap_mapcore_animation_GLAnimation_Handler:Com.Renlera.Base.Amap.Mapcore.Interfaces.IAnimationInvoker, AMap3DMap")]
