@@ -32,7 +32,7 @@ namespace Java.Interop {
 
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				string cls = Vm.IsBound (declaringType) ? members.JniPeerTypeName : Vm.JavaNameOf (declaringType);
+				string cls = Vm.JavaNameOf (declaringType);
 				return new JniObjectReference (Vm.Create (cls, constructorSignature, (long*) parameters));
 			}
 

@@ -214,6 +214,8 @@ namespace Jvm {
 				var all = AppDomain.CurrentDomain.GetAssemblies ();
 				if (all.Length == assemblyCount)
 					return;
+				if (assemblyCount == 0)
+					LoadApplicationAssemblies ();
 				foreach (var a in all)
 					LoadReferences (a);
 				all = AppDomain.CurrentDomain.GetAssemblies ();
@@ -227,6 +229,20 @@ namespace Jvm {
 
 		static bool IsPlatformName (string? n) =>
 			n == null || n.StartsWith ("System") || n.StartsWith ("Microsoft") || n.StartsWith ("xunit") || n == "netstandard" || n == "mscorlib";
+
+		// The host stand-ins are found as a device finds its classes: every assembly of the
+		// application that is built against this platform.
+		static void LoadApplicationAssemblies ()
+		{
+			foreach (var path in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+				try {
+					var name = AssemblyName.GetAssemblyName (path);
+					if (!IsPlatformName (name.Name))
+						Assembly.Load (name);
+				} catch (Exception) {
+				}
+			}
+		}
 
 		static void LoadReferences (Assembly a)
 		{
