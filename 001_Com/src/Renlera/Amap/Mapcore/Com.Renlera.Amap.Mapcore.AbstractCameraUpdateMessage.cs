@@ -39,6 +39,18 @@ namespace Com.Renlera.Amap.Mapcore {
 
 		protected AbstractCameraUpdateMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='AbstractCameraUpdateMessage']/constructor[@name='AbstractCameraUpdateMessage' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe AbstractCameraUpdateMessage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		/// <summary>
 		/// Created on first request and kept in the static field, so the delegate stays reachable
 		/// while Java may call through it.

@@ -251,5 +251,29 @@ namespace Com.Renlera.Amap.Mapcore {
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_unRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_, __args);
 		}
+
+		WeakReference? weak_implementor_SetLocationListener;
+
+		public event EventHandler<global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationEventArgs> LocationChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
+						ref weak_implementor_SetLocationListener,
+						__CreateIInner_3dMap_locationListenerImplementor,
+						SetLocationListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener, global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor> (
+						ref weak_implementor_SetLocationListener,
+						global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor.__IsEmpty,
+						__v => UnRegisterLocationListener (__v),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor __CreateIInner_3dMap_locationListenerImplementor ()
+		{
+			return new global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListenerImplementor (this);
+		}
 	}
 }

@@ -40,5 +40,21 @@ namespace Com.Renlera.Amap.Mapcore {
 		/// decides who owns the reference.
 		/// </summary>
 		protected Inner_3dMap_location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public virtual unsafe double Latitude {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_location']/method[@name='getLatitude' and count(parameter)=0]"
+			[Register ("getLatitude", "()D", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod ("getLatitude.()D", this, null);
+			}
+		}
+
+		public virtual unsafe double Longitude {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_location']/method[@name='getLongitude' and count(parameter)=0]"
+			[Register ("getLongitude", "()D", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod ("getLongitude.()D", this, null);
+			}
+		}
 	}
 }

@@ -40,5 +40,32 @@ namespace Com.Renlera.Amap.Mapcore {
 		/// decides who owns the reference.
 		/// </summary>
 		protected Inner_3dMap_locationOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_locationOption']/constructor[@name='Inner_3dMap_locationOption' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe Inner_3dMap_locationOption () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		public virtual unsafe bool OnceLocation {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_locationOption']/method[@name='isOnceLocation' and count(parameter)=0]"
+			[Register ("isOnceLocation", "()Z", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isOnceLocation.()Z", this, null);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='Inner_3dMap_locationOption']/method[@name='setOnceLocation' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setOnceLocation", "(Z)V", "")]
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setOnceLocation.(Z)V", this, __args);
+			}
+		}
 	}
 }

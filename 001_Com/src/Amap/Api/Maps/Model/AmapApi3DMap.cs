@@ -135,6 +135,12 @@ namespace Com.Renlera.Amap.Mapcore{
 		[global::Android.Runtime.Register ("unRegisterLocationListener", "(Lcom/renlera/amap/mapcore/Inner_3dMap_locationListener;)V", "GetUnRegisterLocationListener_Lcom_renlera_amap_mapcore_Inner_3dMap_locationListener_Handler:Com.Renlera.Amap.Mapcore.IInner_3dMap_locationManagerBaseInvoker, AMap3DMap")]
 		void UnRegisterLocationListener (global::Com.Renlera.Amap.Mapcore.IInner_3dMap_locationListener p0);
 
+		/// <summary>
+		/// Raised for each location the manager delivers; the handlers share one listener,
+		/// registered with SetLocationListener and removed with UnRegisterLocationListener.
+		/// </summary>
+		event global::System.EventHandler<global::Com.Renlera.Amap.Mapcore.Inner_3dMap_locationEventArgs> LocationChanged;
+
 	}
 }
 

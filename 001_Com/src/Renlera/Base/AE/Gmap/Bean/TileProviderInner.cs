@@ -40,5 +40,25 @@ namespace Com.Renlera.Base.AE.Gmap.Bean {
 		/// decides who owns the reference.
 		/// </summary>
 		protected TileProviderInner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap.bean']/class[@name='TileProviderInner']/constructor[@name='TileProviderInner' and count(parameter)=1 and parameter[1][@type='com.amap.api.maps.model.TileProvider']]"
+		[Register (".ctor", "(Lcom/amap/api/maps/model/TileProvider;)V", "")]
+		public unsafe TileProviderInner (global::Com.Amap.Api.Maps.Model.ITileProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Lcom/amap/api/maps/model/TileProvider;)V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 }

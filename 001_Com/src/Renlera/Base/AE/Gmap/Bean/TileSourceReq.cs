@@ -11,6 +11,30 @@ namespace Com.Renlera.Base.AE.Gmap.Bean {
 	public class TileSourceReq : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/renlera/base/ae/gmap/bean/TileSourceReq", typeof (TileSourceReq));
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.ae.gmap.bean']/class[@name='TileSourceReq']/field[@name='x']"
+		[Register ("x")]
+		public int X {
+			get {
+				return _members.InstanceFields.GetInt32Value ("x.I", this);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.ae.gmap.bean']/class[@name='TileSourceReq']/field[@name='y']"
+		[Register ("y")]
+		public int Y {
+			get {
+				return _members.InstanceFields.GetInt32Value ("y.I", this);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.ae.gmap.bean']/class[@name='TileSourceReq']/field[@name='zoom']"
+		[Register ("zoom")]
+		public int Zoom {
+			get {
+				return _members.InstanceFields.GetInt32Value ("zoom.I", this);
+			}
+		}
+
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

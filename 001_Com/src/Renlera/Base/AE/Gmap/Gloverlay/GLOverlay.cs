@@ -309,6 +309,28 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 		/// </summary>
 		protected GLOverlay (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLOverlay']/constructor[@name='GLOverlay' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='com.renlera.amap.mapcore.interfaces.IAMap'] and parameter[3][@type='int']]"
+		[Register (".ctor", "(ILcom/renlera/amap/mapcore/interfaces/IAMap;I)V", "")]
+		protected unsafe GLOverlay (int p0, global::Com.Renlera.Amap.Mapcore.Interfaces.IAMap p1, int p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(ILcom/renlera/amap/mapcore/interfaces/IAMap;I)V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p1);
+			}
+		}
+
 		/// <summary>
 		/// The name of this method is written as a string in the Register attribute on Clickable's
 		/// getter. Renaming it breaks the Java-to-managed callback registration, and no compiler

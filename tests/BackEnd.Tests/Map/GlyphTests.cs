@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using Com.Renlera.Base.AE.Gmap.Glyph;
+using Xunit;
+
+namespace BackEnd.Tests.Map {
+	public class GlyphTests {
+		[Fact]
+		public void GlyphLoaderRastersATextAtTheFontSizeAsked ()
+		{
+			long loader = GlyphLoader.CreateGlyphLoader ();
+			var request = new GlyphRequestParam {
+				Font = new Font { StrName = "sans", NFontSize = 20, NFontStyleCode = FontStyle.WeightBold },
+				DrawingMode = GlyphDrawingMode.TextFill,
+				StrBuffer = "Map",
+			};
+			var raster = GlyphLoader.LoadPathRaster (request.StrBuffer, new FontStyle (), request.Font.NFontSize, request.Font.StrName, false, 0f)!;
+
+			Assert.True (raster.BSuccess);
+			// Three Latin characters of 0.6 em at 20 pixels, 1.2 em high.
+			Assert.Equal (36, raster.BitmapWidth);
+			Assert.Equal (24, raster.BitmapHeight);
+			Assert.Equal (GlyphRaster.PixelModeA8, raster.BitmapPixelMode);
+			Assert.Equal (36 * 24, raster.BitmapSize);
+			Assert.Equal (raster.BitmapSize, raster.BitmapBuffer.Count);
+			Assert.Contains ((byte) 0xFF, raster.BitmapBuffer);
+			request.FGlyphMetrics = new GlyphMetrics { BSuccess = raster.BSuccess, NWidth = raster.BitmapWidth, NHeight = raster.BitmapHeight, FAdvance = 36f };
+			var metricsRequest = new FontMetricsRequestParam { StrName = request.Font.StrName, FFontSize = 20f, NFontStyleCode = FontStyle.WeightBold };
+			Assert.Equal (GlyphDrawingMode.TextFill, request.DrawingMode);
+			Assert.Equal ("sans", request.Font.StrName);
+			Assert.Equal (36, request.FGlyphMetrics.NWidth);
+			Assert.Equal (20f, metricsRequest.FFontSize);
+			GlyphLoader.DestroyGlyphLoader (loader);
+		}
+
+		[Fact]
+		public void RasterGrowsWithWideCharactersStyleStrokeAndSdfMargin ()
+		{
+			var wide = GlyphLoader.LoadPathRaster ("地图", new FontStyle (), 20f, "sans", false, 0f)!;
+			var expanded = GlyphLoader.LoadPathRaster ("Map", new FontStyle (FontStyle.WeightNormal, FontStyle.WidthUltraExpanded, FontStyle.SlantUpright), 20f, "sans", false, 0f)!;
+			var stroked = GlyphLoader.LoadPathRaster ("Map", new FontStyle (), 20f, "sans", false, 2f)!;
+			var sdf = GlyphLoader.LoadPathRaster ("Map", new FontStyle (), 20f, "sans", true, 0f)!;
+			Assert.Equal (40, wide.BitmapWidth);
+			Assert.Equal (65, expanded.BitmapWidth);
+			Assert.Equal (new [] { 40, 28 }, new [] { stroked.BitmapWidth, stroked.BitmapHeight });
+			Assert.Equal (new [] { 42, 30 }, new [] { sdf.BitmapWidth, sdf.BitmapHeight });
+
+			var empty = GlyphLoader.LoadPathRaster ("", new FontStyle (), 20f, "sans", false, 0f)!;
+			Assert.False (empty.BSuccess);
+			Assert.Equal (0, empty.BitmapSize);
+		}
+
+		[Fact]
+		public void GlyphLoaderHandlesAndFontStylesAreChecked ()
+		{
+			long loader = GlyphLoader.CreateGlyphLoader ();
+			Assert.NotEqual (loader, GlyphLoader.CreateGlyphLoader ());
+			GlyphLoader.DestroyGlyphLoader (loader);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => GlyphLoader.DestroyGlyphLoader (loader));
+
+			var style = new FontStyle (FontStyle.WeightBold, FontStyle.WidthCondensed, FontStyle.SlantItalic);
+			Assert.Equal (new [] { 700, 3, 1 }, new [] { style.Weight, style.Width, style.Slant });
+			Assert.Equal (FontStyle.WeightSemiBold, new FontStyle (FontStyle.WeightSemiBold).Weight);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FontStyle (1200));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FontStyle (400, 0, 0));
+
+			var metrics = new FontMetrics (16f, 4f, 22f, 2f);
+			Assert.True (metrics.BSuccess);
+			Assert.Equal (new [] { 16f, 4f, 22f, 2f }, new [] { metrics.FAscent, metrics.FDescent, metrics.FHeight, metrics.FLeading });
+		}
+
+		[Fact]
+		public void BreakIteratorGivesWordAndCharacterBreaks ()
+		{
+			var words = new GlyphBreakIterator (GlyphBreakIterator.BreakByWords);
+			Assert.Equal (new [] { 0, 5, 6, 7, 10, 11, 16 }, words.SetText ("Hello, map world"));
+			Assert.Equal (new [] { 0, 5, 6, 7, 10, 11, 16 }, words.BreakResult.Cast<object> ().Select (Convert.ToInt32));
+			Assert.Equal (new [] { 0, 1, 2, 3, 7 }, words.SetText ("地图 road"));
+
+			var characters = new GlyphBreakIterator (GlyphBreakIterator.BreakByCharacterSequences);
+			Assert.Equal (new [] { 0, 2, 3 }, characters.SetText ("e\u0301x"));
+			Assert.Empty (characters.SetText (null)!);
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new GlyphBreakIterator (7));
+		}
+	}
+}
