@@ -39,6 +39,18 @@ namespace Com.Tencent.Imsdk.Base {
 
 		protected JavaExceptionReporter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.base']/class[@name='JavaExceptionReporter']/constructor[@name='JavaExceptionReporter' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe JavaExceptionReporter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		/// <summary>
 		/// <para>上报Java层的异常，这些异常主要是Java层代码的未捕获异常</para>
 		/// </summary>

@@ -34,6 +34,19 @@ namespace Com.Tencent.Imsdk.Group {
 		{
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupManager']/method[@name='getInstance' and count(parameter)=0]"
+		public static unsafe global::Com.Tencent.Imsdk.Group.GroupManager? Instance {
+			[Register ("getInstance", "()Lcom/tencent/imsdk/group/GroupManager;", "")]
+			get {
+				const string __id = "getInstance.()Lcom/tencent/imsdk/group/GroupManager;";
+				try {
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
 		static Delegate? cb_deleteTopic_Ljava_lang_String_Ljava_util_List_Lcom_tencent_imsdk_common_IMCallback_;
 		static Delegate? cb_dismissGroup_Ljava_lang_String_Lcom_tencent_imsdk_common_IMCallback_;
 		static Delegate? cb_getGroupApplicationList_Lcom_tencent_imsdk_common_IMCallback_;

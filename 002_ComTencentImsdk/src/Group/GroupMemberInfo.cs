@@ -168,5 +168,63 @@ namespace Com.Tencent.Imsdk.Group {
 				}
 			}
 		}
+
+		static Delegate? cb_getNameCard;
+#pragma warning disable 0169
+		static Delegate GetGetNameCardHandler ()
+		{
+			if (cb_getNameCard == null)
+				cb_getNameCard = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetNameCard);
+			return cb_getNameCard;
+		}
+
+		static IntPtr n_GetNameCard (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupMemberInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.NameCard);
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_setNameCard_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetNameCard_Ljava_lang_String_Handler ()
+		{
+			if (cb_setNameCard_Ljava_lang_String_ == null)
+				cb_setNameCard_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetNameCard_Ljava_lang_String_);
+			return cb_setNameCard_Ljava_lang_String_;
+		}
+
+		static void n_SetNameCard_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupMemberInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+			__this.NameCard = value;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupMemberInfo']/method[@name='getNameCard' and count(parameter)=0]"
+		public virtual unsafe string? NameCard {
+			[Register ("getNameCard", "()Ljava/lang/String;", "GetGetNameCardHandler")]
+			get {
+				const string __id = "getNameCard.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setNameCard", "(Ljava/lang/String;)V", "GetSetNameCard_Ljava_lang_String_Handler")]
+			set {
+				const string __id = "setNameCard.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
 	}
 }

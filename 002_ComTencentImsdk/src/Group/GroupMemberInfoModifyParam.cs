@@ -191,5 +191,62 @@ namespace Com.Tencent.Imsdk.Group {
 			}
 		}
 
+		static Delegate? cb_getGroupID;
+#pragma warning disable 0169
+		static Delegate GetGetGroupIDHandler ()
+		{
+			if (cb_getGroupID == null)
+				cb_getGroupID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetGroupID);
+			return cb_getGroupID;
+		}
+
+		static IntPtr n_GetGroupID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupMemberInfoModifyParam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.GroupID);
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_setGroupID_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetGroupID_Ljava_lang_String_Handler ()
+		{
+			if (cb_setGroupID_Ljava_lang_String_ == null)
+				cb_setGroupID_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetGroupID_Ljava_lang_String_);
+			return cb_setGroupID_Ljava_lang_String_;
+		}
+
+		static void n_SetGroupID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupMemberInfoModifyParam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+			__this.GroupID = value;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupMemberInfoModifyParam']/method[@name='getGroupID' and count(parameter)=0]"
+		public virtual unsafe string? GroupID {
+			[Register ("getGroupID", "()Ljava/lang/String;", "GetGetGroupIDHandler")]
+			get {
+				const string __id = "getGroupID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setGroupID", "(Ljava/lang/String;)V", "GetSetGroupID_Ljava_lang_String_Handler")]
+			set {
+				const string __id = "setGroupID.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
 	}
 }

@@ -110,5 +110,61 @@ namespace Com.Tencent.Imsdk.Message {
 				}
 			}
 		}
+
+		static Delegate? cb_getReadCount;
+#pragma warning disable 0169
+		static Delegate GetGetReadCountHandler ()
+		{
+			if (cb_getReadCount == null)
+				cb_getReadCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetReadCount);
+			return cb_getReadCount;
+		}
+
+		static int n_GetReadCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.GroupMessageReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ReadCount;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']/method[@name='getReadCount' and count(parameter)=0]"
+		public virtual unsafe int ReadCount {
+			[Register ("getReadCount", "()I", "GetGetReadCountHandler")]
+			get {
+				const string __id = "getReadCount.()I";
+				try {
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate? cb_getUnreadCount;
+#pragma warning disable 0169
+		static Delegate GetGetUnreadCountHandler ()
+		{
+			if (cb_getUnreadCount == null)
+				cb_getUnreadCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetUnreadCount);
+			return cb_getUnreadCount;
+		}
+
+		static int n_GetUnreadCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.GroupMessageReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.UnreadCount;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='GroupMessageReceipt']/method[@name='getUnreadCount' and count(parameter)=0]"
+		public virtual unsafe int UnreadCount {
+			[Register ("getUnreadCount", "()I", "GetGetUnreadCountHandler")]
+			get {
+				const string __id = "getUnreadCount.()I";
+				try {
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				} finally {
+				}
+			}
+		}
 	}
 }

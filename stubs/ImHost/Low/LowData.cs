@@ -49,6 +49,12 @@ namespace ImHost.Low {
 			Set ("searchFieldList", l);
 		}
 
+		public void removeSearchField (int field)
+		{
+			var l = Get<JObject> ("searchFieldList");
+			l?.List.RemoveAll (x => x?.Value is int i && i == field);
+		}
+
 		// Whether the field is searched.
 		public bool Searches (int field) => LowData.Ints (Get<JObject> ("searchFieldList")) is var l && (l.Count == 0 || l.Contains (field));
 	}

@@ -12,7 +12,7 @@ namespace ImHost.Low {
 
 		public static JObject getInstance () => instance ??= Vm.Add (new OfflinePushManagerHost ());
 
-		OfflinePushManagerHost ()
+		static OfflinePushManagerHost ()
 		{
 			Service.MessageReceived += OnMessage;
 		}

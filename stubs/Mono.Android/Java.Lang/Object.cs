@@ -44,6 +44,9 @@ namespace Java.Lang {
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T?) Vm.GetPeer (handle, typeof (T));
 
+		public static implicit operator Object? (string? value) => value == null ? null : new String (value);
+		public static implicit operator Object (int value) => new Integer (value);
+
 		public void Dispose ()
 		{
 			Dispose (true);

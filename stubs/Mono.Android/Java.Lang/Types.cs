@@ -19,6 +19,17 @@ namespace Java.Lang {
 		protected ClassLoader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	[Register ("java/lang/ClassLoader", DoNotGenerateAcw=true)]
+	internal sealed class ClassLoaderInvoker : ClassLoader {
+		public ClassLoaderInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw=true)]
+	public sealed class String : Object {
+		public String (string value) : base (Jvm.Vm.Str (value)!.Handle, JniHandleOwnership.DoNotTransfer) { }
+		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed class Float : Object {
 		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -26,6 +37,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Object {
+		public Integer (int value) : base (Jvm.Vm.Box (value).Handle, JniHandleOwnership.DoNotTransfer) { }
 		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
