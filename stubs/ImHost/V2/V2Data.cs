@@ -17,7 +17,7 @@ namespace ImHost {
 		"com/tencent/imsdk/v2/V2TIMGroupSearchParam", "com/tencent/imsdk/v2/V2TIMGroupApplication", "com/tencent/imsdk/v2/V2TIMGroupApplicationResult",
 		"com/tencent/imsdk/v2/V2TIMGroupChangeInfo", "com/tencent/imsdk/v2/V2TIMGroupMemberChangeInfo", "com/tencent/imsdk/v2/V2TIMTopicInfo",
 		"com/tencent/imsdk/v2/V2TIMTopicInfoResult", "com/tencent/imsdk/v2/V2TIMTopicOperationResult", "com/tencent/imsdk/v2/V2TIMMessage",
-		"com/tencent/imsdk/v2/V2TIMTextElem", "com/tencent/imsdk/v2/V2TIMCustomElem", "com/tencent/imsdk/v2/V2TIMSignalingInfo",
+		"com/tencent/imsdk/v2/V2TIMSignalingInfo",
 		"com/tencent/imsdk/v2/V2TIMOfflinePushInfo", "com/tencent/imsdk/v2/V2TIMCreateGroupMemberInfo")]
 	public class V2DataHost : JData {
 	}
@@ -189,11 +189,7 @@ namespace ImHost {
 
 		public static JObject Message (string? viewer, Message m) => Make ("V2TIMMessage",
 			("msgID", m.MsgID), ("sender", m.Sender), ("groupID", m.GroupID),
-			("userID", m.GroupID != "" ? "" : m.Sender == viewer ? m.Receiver : m.Sender),
-			("timestamp", m.Timestamp), ("seq", m.Seq), ("elemType", m.ElemType), ("priority", m.Priority), ("status", m.Status),
-			("self", m.Sender == viewer),
-			("textElem", m.ElemType == Service.ElemText ? Make ("V2TIMTextElem", ("text", m.Text)) : null),
-			("customElem", m.ElemType == Service.ElemCustom ? Make ("V2TIMCustomElem", ("data", m.Data.ToArray ())) : null));
+			("userID", m.GroupID != "" ? "" : m.Sender == viewer ? m.Receiver : m.Sender), ("timestamp", m.Timestamp));
 
 		public static JObject SignalingInfo (Invitation i) => Make ("V2TIMSignalingInfo",
 			("inviteID", i.InviteID), ("groupID", i.GroupID), ("inviter", i.Inviter), ("inviteeList", StringList (i.Invitees)),

@@ -51,14 +51,12 @@ namespace ImHost {
 		public void onMemberInfoChanged (string? groupID, List<JObject?>? changeInfoList) { }
 		public void onGroupCreated (string? groupID) { }
 		public void onGroupDismissed (string? groupID, JObject? opUser) { }
-		public void onGroupRecycled (string? groupID, JObject? opUser) { }
 		public void onGroupInfoChanged (string? groupID, List<JObject?>? changeInfos) { }
 		public void onReceiveJoinApplication (string? groupID, JObject? member, string? opReason) { }
 		public void onApplicationProcessed (string? groupID, JObject? opUser, bool isAgreeJoin, string? opReason) { }
 		public void onGrantAdministrator (string? groupID, JObject? opUser, List<JObject?>? memberList) { }
 		public void onRevokeAdministrator (string? groupID, JObject? opUser, List<JObject?>? memberList) { }
 		public void onQuitFromGroup (string? groupID) { }
-		public void onReceiveRESTCustomData (string? groupID, byte[]? customData) { }
 		public void onGroupAttributeChanged (string? groupID, Dictionary<JObject, JObject?>? groupAttributeMap) { }
 		public void onTopicCreated (string? groupID, string? topicID) { }
 		public void onTopicDeleted (string? groupID, List<JObject?>? topicIDList) { }

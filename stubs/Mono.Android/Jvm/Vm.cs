@@ -183,6 +183,13 @@ namespace Jvm {
 					return o.Value;
 				t = typeof (Java.Lang.Object);
 			}
+			if (t.IsGenericType && o.Value is List<JObject?> items && t.IsAssignableFrom (typeof (List<>).MakeGenericType (t.GetGenericArguments () [0]))) {
+				var e = t.GetGenericArguments () [0];
+				var list = (System.Collections.IList) Activator.CreateInstance (typeof (List<>).MakeGenericType (e))!;
+				foreach (var x in items)
+					list.Add (ToManaged (x, e));
+				return list;
+			}
 			if (t.IsArray && o.Value is Array a) {
 				var e = t.GetElementType ()!;
 				var r = Array.CreateInstance (e, a.Length);
@@ -329,7 +336,8 @@ namespace Jvm {
 
 		static IEnumerable<string> Ancestry (string name)
 		{
-			for (string? c = name; c != null; c = Info (c).Super)
+			var seen = new HashSet<string> ();
+			for (string? c = name; c != null && seen.Add (c); c = Info (c).Super)
 				yield return c;
 		}
 

@@ -171,9 +171,8 @@ namespace BackEnd.Tests.Messaging {
 			var byName = new Done ();
 			gm.SearchGroupMembersInfo (people, byName);
 			byName.AssertSucceeded ();
-			var map = JavaDictionary<string, Java.Lang.Object>.FromJniHandle (byName.Value!.Handle, JniHandleOwnership.DoNotTransfer)!;
-			var inTeam = JavaList<GroupMemberInfo>.FromJniHandle (map [id].Handle, JniHandleOwnership.DoNotTransfer)!;
-			Assert.Equal ("carol", inTeam.Single ().UserID);
+			var map = JavaDictionary<string, IList<GroupMemberInfo>>.FromJniHandle (byName.Value!.Handle, JniHandleOwnership.DoNotTransfer)!;
+			Assert.Equal ("carol", map [id].Single ().UserID);
 		}
 
 		[Fact]
