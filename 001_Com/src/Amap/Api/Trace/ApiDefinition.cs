@@ -414,5 +414,31 @@ namespace Com.Amap.Api.Trace {
     		const string __id = "stopTrace.()V";
     		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
     	}
+
+    	public event EventHandler<global::Com.Amap.Api.Trace.TraceStatusEventArgs> TraceStatus {
+    		add {
+    			// The first handler starts the trace with one implementor; later handlers join it.
+    			global::Java.Interop.EventHelper.AddEventHandler<global::Com.Amap.Api.Trace.ITraceStatusListener, global::Com.Amap.Api.Trace.ITraceStatusListenerImplementor> (
+    					ref weak_implementor_StartTrace,
+    					__CreateITraceStatusListenerImplementor,
+    					StartTrace,
+    					__h => __h.Handler += value);
+    		}
+    		remove {
+    			// The trace is stopped once the last handler is gone.
+    			global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Amap.Api.Trace.ITraceStatusListener, global::Com.Amap.Api.Trace.ITraceStatusListenerImplementor> (
+    					ref weak_implementor_StartTrace,
+    					global::Com.Amap.Api.Trace.ITraceStatusListenerImplementor.__IsEmpty,
+    					__v => StopTrace (),
+    					__h => __h.Handler -= value);
+    		}
+    	}
+
+    	WeakReference? weak_implementor_StartTrace;
+
+    	global::Com.Amap.Api.Trace.ITraceStatusListenerImplementor __CreateITraceStatusListenerImplementor ()
+    	{
+    		return new global::Com.Amap.Api.Trace.ITraceStatusListenerImplementor (this);
+    	}
     }
 }

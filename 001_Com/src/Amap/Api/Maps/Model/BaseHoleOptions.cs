@@ -37,5 +37,19 @@ namespace Com.Amap.Api.Maps.Model {
 		}
 
 		protected BaseHoleOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.amap.api.maps.model']/class[@name='BaseHoleOptions']/constructor[@name='BaseHoleOptions' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe BaseHoleOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }

@@ -409,11 +409,11 @@ namespace Com.Amap.Api.Maps.Model {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amap.api.maps.model']/class[@name='TileProjection']/field[@name='CREATOR']"
 		[Register ("CREATOR")]
-		public static global::Com.Amap.Api.Maps.Model.TileProjection? Creator {
+		public static global::Com.Amap.Api.Maps.Model.TileProjectionCreator? Creator {
 			get {
 				// TransferLocalRef releases the local reference from the static field read once
 				// the managed peer is obtained. The result is null when the Java field is null.
-				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.TileProjection> (_members.StaticFields.GetObjectValue ("CREATOR.Lcom/amap/api/maps/model/TileProjection;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.TileProjectionCreator> (_members.StaticFields.GetObjectValue ("CREATOR.Lcom/amap/api/maps/model/TileProjectionCreator;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
