@@ -33,9 +33,10 @@ namespace MapHost {
 				return served.TryGetValue (url, out var d) ? d : null;
 		}
 
-		// The device gets a position fix: every map location manager hears it.
-		public static void DeliverLocation (double latitude, double longitude)
+		// The device gets a position fix: every map location manager and every tracing client hears it.
+		public static void DeliverLocation (double latitude, double longitude, float speed = 0f, float bearing = 0f, long timeMillis = 0)
 		{
+			LBSTraceClientHost.DeliverLocation (latitude, longitude, speed, bearing, timeMillis);
 			List<LocationManagerHost> managers;
 			lock (locationManagers)
 				managers = locationManagers.ToList ();

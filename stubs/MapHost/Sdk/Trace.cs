@@ -83,8 +83,8 @@ namespace MapHost {
 			}
 		}
 
-		// The outside world: the device gets a GPS fix (WGS-84); every tracing client reports it.
-		public static void DeliverLocation (double latitude, double longitude, float speed, float bearing, long timeMillis)
+		// The device (Device.DeliverLocation) gets a GPS fix (WGS-84); every tracing client reports it.
+		internal static void DeliverLocation (double latitude, double longitude, float speed, float bearing, long timeMillis)
 		{
 			List<LBSTraceClientHost> clients;
 			lock (tracing)

@@ -72,18 +72,18 @@ namespace BackEnd.Tests.Map {
 			var client = Client ();
 			var listener = new StatusListener ();
 			client.StartTrace (listener);
-			LBSTraceClientHost.DeliverLocation (39.900, 116.400, 3f, 0f, 1_700_000_000_000);
-			LBSTraceClientHost.DeliverLocation (39.901, 116.400, 3f, 0f, 1_700_000_005_000);
+			Device.DeliverLocation (39.900, 116.400, 3f, 0f, 1_700_000_000_000);
+			Device.DeliverLocation (39.901, 116.400, 3f, 0f, 1_700_000_005_000);
 			client.StopTrace ();
-			LBSTraceClientHost.DeliverLocation (39.902, 116.400, 3f, 0f, 1_700_000_010_000);
+			Device.DeliverLocation (39.902, 116.400, 3f, 0f, 1_700_000_010_000);
 			Assert.Equal (new [] { (1, 1, LBSTraceClient.MinGraspPointError), (2, 2, LBSTraceClient.TraceSuccess) }, listener.Calls);
 
 			var events = new List<TraceStatusEventArgs> ();
 			System.EventHandler<TraceStatusEventArgs> handler = (sender, e) => events.Add (e);
 			client.TraceStatus += handler;
-			LBSTraceClientHost.DeliverLocation (39.903, 116.400, 3f, 0f, 1_700_000_015_000);
+			Device.DeliverLocation (39.903, 116.400, 3f, 0f, 1_700_000_015_000);
 			client.TraceStatus -= handler;
-			LBSTraceClientHost.DeliverLocation (39.904, 116.400, 3f, 0f, 1_700_000_020_000);
+			Device.DeliverLocation (39.904, 116.400, 3f, 0f, 1_700_000_020_000);
 			Assert.Single (events);
 			Assert.Equal (39.903, events [0].P0 [0].Latitude);
 			Assert.NotEqual (39.903, events [0].P1 [0].Latitude);
