@@ -25,7 +25,6 @@ namespace Android.Runtime {
 
 		// Classes
 
-		public static IntPtr FindClass (string classname) => Vm.ClassRef (classname.Replace ('.', '/'));
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.ClassRef (Vm.Get (jobject)!.ClassName);
 		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.Get (jobject)!.ClassName.Replace ('/', '.');
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => obj != IntPtr.Zero && Vm.IsAssignable (Vm.Get (obj)!.ClassName, Vm.ClassNameOf (clazz));
@@ -84,8 +83,6 @@ namespace Android.Runtime {
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, (JValue*) null)!;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms)!;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (float) Call (jobject, jmethod, parms)!;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, (JValue*) null)!;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms)!;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Vm.Ref (Call (jobject, jmethod, (JValue*) null) as JObject);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.Ref (Call (jobject, jmethod, parms) as JObject);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Vm.Ref (Call (jobject, jmethod, parms) as JObject);

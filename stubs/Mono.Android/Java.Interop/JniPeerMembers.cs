@@ -50,9 +50,6 @@ namespace Java.Interop {
 
 			public void InvokeVirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Call (m, self, p, true);
 			public bool InvokeVirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (bool) Call (m, self, p, true)!;
-			public sbyte InvokeVirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Call (m, self, p, true)!;
-			public char InvokeVirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (char) Call (m, self, p, true)!;
-			public short InvokeVirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* p) => (short) Call (m, self, p, true)!;
 			public int InvokeVirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => (int) Call (m, self, p, true)!;
 			public long InvokeVirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => (long) Call (m, self, p, true)!;
 			public float InvokeVirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (float) Call (m, self, p, true)!;
@@ -62,9 +59,7 @@ namespace Java.Interop {
 			public void InvokeNonvirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Call (m, self, p, false);
 			public bool InvokeNonvirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (bool) Call (m, self, p, false)!;
 			public int InvokeNonvirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => (int) Call (m, self, p, false)!;
-			public long InvokeNonvirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => (long) Call (m, self, p, false)!;
 			public float InvokeNonvirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (float) Call (m, self, p, false)!;
-			public double InvokeNonvirtualDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (double) Call (m, self, p, false)!;
 			public JniObjectReference InvokeNonvirtualObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Obj (Call (m, self, p, false));
 
 			public void InvokeAbstractVoidMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Call (m, self, p, true);
@@ -72,7 +67,6 @@ namespace Java.Interop {
 			public int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* p) => (int) Call (m, self, p, true)!;
 			public long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* p) => (long) Call (m, self, p, true)!;
 			public float InvokeAbstractSingleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (float) Call (m, self, p, true)!;
-			public double InvokeAbstractDoubleMethod (string m, IJavaPeerable self, JniArgumentValue* p) => (double) Call (m, self, p, true)!;
 			public JniObjectReference InvokeAbstractObjectMethod (string m, IJavaPeerable self, JniArgumentValue* p) => Obj (Call (m, self, p, true));
 		}
 
@@ -88,9 +82,6 @@ namespace Java.Interop {
 
 			public void InvokeVoidMethod (string m, JniArgumentValue* p) => Call (m, p);
 			public bool InvokeBooleanMethod (string m, JniArgumentValue* p) => (bool) Call (m, p)!;
-			public sbyte InvokeSByteMethod (string m, JniArgumentValue* p) => (sbyte) Call (m, p)!;
-			public char InvokeCharMethod (string m, JniArgumentValue* p) => (char) Call (m, p)!;
-			public short InvokeInt16Method (string m, JniArgumentValue* p) => (short) Call (m, p)!;
 			public int InvokeInt32Method (string m, JniArgumentValue* p) => (int) Call (m, p)!;
 			public long InvokeInt64Method (string m, JniArgumentValue* p) => (long) Call (m, p)!;
 			public float InvokeSingleMethod (string m, JniArgumentValue* p) => (float) Call (m, p)!;
@@ -105,9 +96,6 @@ namespace Java.Interop {
 			object? Get (string m, IJavaPeerable self) => Vm.GetField (self.PeerReference.Handle, m);
 
 			public bool GetBooleanValue (string m, IJavaPeerable self) => (bool) Get (m, self)!;
-			public sbyte GetSByteValue (string m, IJavaPeerable self) => (sbyte) Get (m, self)!;
-			public char GetCharValue (string m, IJavaPeerable self) => (char) Get (m, self)!;
-			public short GetInt16Value (string m, IJavaPeerable self) => (short) Get (m, self)!;
 			public int GetInt32Value (string m, IJavaPeerable self) => (int) Get (m, self)!;
 			public long GetInt64Value (string m, IJavaPeerable self) => (long) Get (m, self)!;
 			public float GetSingleValue (string m, IJavaPeerable self) => (float) Get (m, self)!;
@@ -115,9 +103,6 @@ namespace Java.Interop {
 			public JniObjectReference GetObjectValue (string m, IJavaPeerable self) => Obj (Get (m, self));
 
 			public void SetValue (string m, IJavaPeerable self, bool value) => Vm.SetField (self.PeerReference.Handle, m, value);
-			public void SetValue (string m, IJavaPeerable self, sbyte value) => Vm.SetField (self.PeerReference.Handle, m, value);
-			public void SetValue (string m, IJavaPeerable self, char value) => Vm.SetField (self.PeerReference.Handle, m, value);
-			public void SetValue (string m, IJavaPeerable self, short value) => Vm.SetField (self.PeerReference.Handle, m, value);
 			public void SetValue (string m, IJavaPeerable self, int value) => Vm.SetField (self.PeerReference.Handle, m, value);
 			public void SetValue (string m, IJavaPeerable self, long value) => Vm.SetField (self.PeerReference.Handle, m, value);
 			public void SetValue (string m, IJavaPeerable self, float value) => Vm.SetField (self.PeerReference.Handle, m, value);
@@ -131,18 +116,10 @@ namespace Java.Interop {
 
 			object? Get (string m) => Vm.GetStatic (members.JniPeerTypeName, m);
 
-			public bool GetBooleanValue (string m) => (bool) Get (m)!;
 			public int GetInt32Value (string m) => (int) Get (m)!;
-			public long GetInt64Value (string m) => (long) Get (m)!;
-			public float GetSingleValue (string m) => (float) Get (m)!;
-			public double GetDoubleValue (string m) => (double) Get (m)!;
 			public JniObjectReference GetObjectValue (string m) => Obj (Get (m));
 
-			public void SetValue (string m, bool value) => Vm.SetStatic (members.JniPeerTypeName, m, value);
 			public void SetValue (string m, int value) => Vm.SetStatic (members.JniPeerTypeName, m, value);
-			public void SetValue (string m, long value) => Vm.SetStatic (members.JniPeerTypeName, m, value);
-			public void SetValue (string m, float value) => Vm.SetStatic (members.JniPeerTypeName, m, value);
-			public void SetValue (string m, double value) => Vm.SetStatic (members.JniPeerTypeName, m, value);
 			public void SetValue (string m, JniObjectReference value) => Vm.SetStatic (members.JniPeerTypeName, m, Vm.Get (value.Handle));
 		}
 	}

@@ -33,8 +33,6 @@ namespace Jvm {
 		}
 
 		public void setDataPosition (int pos) => position = pos;
-		public int dataPosition () => position;
-		public int dataSize () => values.Count;
 		public void writeInt (int v) => Write (v);
 		public int readInt () => Convert.ToInt32 (Read ());
 		public void writeLong (long v) => Write (v);

@@ -114,15 +114,6 @@ namespace Jvm {
 			return r is JObject s && s.ClassName == "java/lang/String" ? s.Str : r;
 		}
 
-		public static object? CallStatic (string className, string name, string sig, params object?[] args)
-		{
-			var types = ParamTypes (sig);
-			var a = new object? [types.Count];
-			for (int i = 0; i < a.Length; i++)
-				a [i] = ToJavaValue (i < args.Length ? args [i] : null, types [i]);
-			return InvokeStatic (className, name, sig, a);
-		}
-
 		internal static object? Invoke (JObject o, string name, string sig, object?[] args, bool allowManaged)
 		{
 			if (allowManaged && o.Peer != null && !IsBound (o.Peer.GetType ())) {
