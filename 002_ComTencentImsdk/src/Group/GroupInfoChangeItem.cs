@@ -36,52 +36,6 @@ namespace Com.Tencent.Imsdk.Group {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupInfoChangeItem']/constructor[@name='GroupInfoChangeItem' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe GroupInfoChangeItem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
-		static Delegate? cb_getInfoType;
-#pragma warning disable 0169
-		static Delegate GetGetInfoTypeHandler ()
-		{
-			if (cb_getInfoType == null)
-				cb_getInfoType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetInfoType);
-			return cb_getInfoType;
-		}
-
-		static int n_GetInfoType (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Group.GroupInfoChangeItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.InfoType;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.group']/class[@name='GroupInfoChangeItem']/method[@name='getInfoType' and count(parameter)=0]"
-		public virtual unsafe int InfoType {
-			[Register ("getInfoType", "()I", "GetGetInfoTypeHandler")]
-			get {
-				const string __id = "getInfoType.()I";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
-			}
-		}
-
 		static Delegate? cb_getTextValue;
 #pragma warning disable 0169
 		static Delegate GetGetTextValueHandler ()

@@ -36,52 +36,6 @@ namespace Com.Tencent.Imsdk.Message {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='C2CMessageReceipt']/constructor[@name='C2CMessageReceipt' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe C2CMessageReceipt () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
-		static Delegate? cb_getTimestamp;
-#pragma warning disable 0169
-		static Delegate GetGetTimestampHandler ()
-		{
-			if (cb_getTimestamp == null)
-				cb_getTimestamp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetTimestamp);
-			return cb_getTimestamp;
-		}
-
-		static long n_GetTimestamp (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.C2CMessageReceipt> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.Timestamp;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='C2CMessageReceipt']/method[@name='getTimestamp' and count(parameter)=0]"
-		public virtual unsafe long Timestamp {
-			[Register ("getTimestamp", "()J", "GetGetTimestampHandler")]
-			get {
-				const string __id = "getTimestamp.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
-			}
-		}
-
 		static Delegate? cb_getUserID;
 #pragma warning disable 0169
 		static Delegate GetGetUserIDHandler ()

@@ -169,93 +169,6 @@ namespace Com.Tencent.Imsdk.Message {
 			}
 		}
 
-		static Delegate? cb_getTimestamp;
-#pragma warning disable 0169
-		static Delegate GetGetTimestampHandler ()
-		{
-			if (cb_getTimestamp == null)
-				cb_getTimestamp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetTimestamp);
-			return cb_getTimestamp;
-		}
-
-		static long n_GetTimestamp (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.Timestamp;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getTimestamp' and count(parameter)=0]"
-		public virtual unsafe long Timestamp {
-			[Register ("getTimestamp", "()J", "GetGetTimestampHandler")]
-			get {
-				const string __id = "getTimestamp.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
-			}
-		}
-
-		static Delegate? cb_getReceiverUserID;
-#pragma warning disable 0169
-		static Delegate GetGetReceiverUserIDHandler ()
-		{
-			if (cb_getReceiverUserID == null)
-				cb_getReceiverUserID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetReceiverUserID);
-			return cb_getReceiverUserID;
-		}
-
-		static IntPtr n_GetReceiverUserID (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.ReceiverUserID);
-		}
-#pragma warning restore 0169
-
-		static Delegate? cb_setReceiverUserID_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetSetReceiverUserID_Ljava_lang_String_Handler ()
-		{
-			if (cb_setReceiverUserID_Ljava_lang_String_ == null)
-				cb_setReceiverUserID_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetReceiverUserID_Ljava_lang_String_);
-			return cb_setReceiverUserID_Ljava_lang_String_;
-		}
-
-		static void n_SetReceiverUserID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-			__this.ReceiverUserID = value;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getReceiverUserID' and count(parameter)=0]"
-		public virtual unsafe string? ReceiverUserID {
-			[Register ("getReceiverUserID", "()Ljava/lang/String;", "GetGetReceiverUserIDHandler")]
-			get {
-				const string __id = "getReceiverUserID.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-			[Register ("setReceiverUserID", "(Ljava/lang/String;)V", "GetSetReceiverUserID_Ljava_lang_String_Handler")]
-			set {
-				const string __id = "setReceiverUserID.(Ljava/lang/String;)V";
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
-		}
-
 		static Delegate? cb_getMessageBaseElements;
 #pragma warning disable 0169
 		static Delegate GetGetMessageBaseElementsHandler ()
@@ -294,8 +207,11 @@ namespace Com.Tencent.Imsdk.Message {
 			[Register ("getMessageBaseElements", "()Ljava/util/List;", "GetGetMessageBaseElementsHandler")]
 			get {
 				const string __id = "getMessageBaseElements.()Ljava/util/List;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JavaList<global::Com.Tencent.Imsdk.Message.MessageBaseElement>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JavaList<global::Com.Tencent.Imsdk.Message.MessageBaseElement>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 			[Register ("setMessageBaseElements", "(Ljava/util/List;)V", "GetSetMessageBaseElements_Ljava_util_List_Handler")]
 			set {
@@ -333,8 +249,11 @@ namespace Com.Tencent.Imsdk.Message {
 			[Register ("getMessageKey", "()Lcom/tencent/imsdk/message/MessageKey;", "GetGetMessageKeyHandler")]
 			get {
 				const string __id = "getMessageKey.()Lcom/tencent/imsdk/message/MessageKey;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.MessageKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.MessageKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 		}
 
@@ -359,7 +278,10 @@ namespace Com.Tencent.Imsdk.Message {
 			[Register ("getLocalCustomNumber", "()I", "GetGetLocalCustomNumberHandler")]
 			get {
 				const string __id = "getLocalCustomNumber.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				try {
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				} finally {
+				}
 			}
 		}
 
@@ -384,8 +306,11 @@ namespace Com.Tencent.Imsdk.Message {
 			[Register ("getLocalCustomString", "()Ljava/lang/String;", "GetGetLocalCustomStringHandler")]
 			get {
 				const string __id = "getLocalCustomString.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
 			}
 		}
 	}

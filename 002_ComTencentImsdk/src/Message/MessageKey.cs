@@ -36,23 +36,6 @@ namespace Com.Tencent.Imsdk.Message {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='MessageKey']/constructor[@name='MessageKey' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe MessageKey () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
 		static Delegate? cb_getMsgID;
 #pragma warning disable 0169
 		static Delegate GetGetMsgIDHandler ()

@@ -36,23 +36,6 @@ namespace Com.Tencent.Imsdk.V2 {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMElem']/constructor[@name='V2TIMElem' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe V2TIMElem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMElem.V2ProgressInfo']"
 		[global::Android.Runtime.Register ("com/tencent/imsdk/v2/V2TIMElem$V2ProgressInfo", DoNotGenerateAcw=true)]
 		public class V2ProgressInfo : global::Java.Lang.Object {
@@ -82,23 +65,6 @@ namespace Com.Tencent.Imsdk.V2 {
 
 			protected V2ProgressInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
-			}
-
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMElem.V2ProgressInfo']/constructor[@name='V2ProgressInfo' and count(parameter)=0]"
-			[Register (".ctor", "()V", "")]
-			public unsafe V2ProgressInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				const string __id = "()V";
-
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-					return;
-
-				try {
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-				} finally {
-				}
 			}
 
 			static Delegate? cb_getCurrentSize;

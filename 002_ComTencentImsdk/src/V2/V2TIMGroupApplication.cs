@@ -36,52 +36,6 @@ namespace Com.Tencent.Imsdk.V2 {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMGroupApplication']/constructor[@name='V2TIMGroupApplication' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe V2TIMGroupApplication () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
-		static Delegate? cb_getFromUser;
-#pragma warning disable 0169
-		static Delegate GetGetFromUserHandler ()
-		{
-			if (cb_getFromUser == null)
-				cb_getFromUser = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetFromUser);
-			return cb_getFromUser;
-		}
-
-		static IntPtr n_GetFromUser (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMGroupApplication> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.FromUser);
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMGroupApplication']/method[@name='getFromUser' and count(parameter)=0]"
-		public virtual unsafe string? FromUser {
-			[Register ("getFromUser", "()Ljava/lang/String;", "GetGetFromUserHandler")]
-			get {
-				const string __id = "getFromUser.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
 		static Delegate? cb_getGroupID;
 #pragma warning disable 0169
 		static Delegate GetGetGroupIDHandler ()

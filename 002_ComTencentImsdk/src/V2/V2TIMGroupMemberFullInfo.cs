@@ -36,52 +36,6 @@ namespace Com.Tencent.Imsdk.V2 {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMGroupMemberFullInfo']/constructor[@name='V2TIMGroupMemberFullInfo' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe V2TIMGroupMemberFullInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
-		static Delegate? cb_getJoinTime;
-#pragma warning disable 0169
-		static Delegate GetGetJoinTimeHandler ()
-		{
-			if (cb_getJoinTime == null)
-				cb_getJoinTime = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetJoinTime);
-			return cb_getJoinTime;
-		}
-
-		static long n_GetJoinTime (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMGroupMemberFullInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.JoinTime;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMGroupMemberFullInfo']/method[@name='getJoinTime' and count(parameter)=0]"
-		public virtual unsafe long JoinTime {
-			[Register ("getJoinTime", "()J", "GetGetJoinTimeHandler")]
-			get {
-				const string __id = "getJoinTime.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
-			}
-		}
-
 		static Delegate? cb_getNameCard;
 #pragma warning disable 0169
 		static Delegate GetGetNameCardHandler ()

@@ -112,61 +112,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			}
 		}
 
-		static Delegate? cb_isSearchGroupID;
-#pragma warning disable 0169
-		static Delegate GetIsSearchGroupIDHandler ()
-		{
-			if (cb_isSearchGroupID == null)
-				cb_isSearchGroupID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsSearchGroupID);
-			return cb_isSearchGroupID;
-		}
-
-		static bool n_IsSearchGroupID (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMGroupSearchParam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.SearchGroupID;
-		}
-#pragma warning restore 0169
-
-		static Delegate? cb_setSearchGroupID_Z;
-#pragma warning disable 0169
-		static Delegate GetSetSearchGroupID_ZHandler ()
-		{
-			if (cb_setSearchGroupID_Z == null)
-				cb_setSearchGroupID_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetSearchGroupID_Z);
-			return cb_setSearchGroupID_Z;
-		}
-
-		static void n_SetSearchGroupID_Z (IntPtr jnienv, IntPtr native__this, bool value)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMGroupSearchParam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.SearchGroupID = value;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMGroupSearchParam']/method[@name='isSearchGroupID' and count(parameter)=0]"
-		public virtual unsafe bool SearchGroupID {
-			[Register ("isSearchGroupID", "()Z", "GetIsSearchGroupIDHandler")]
-			get {
-				const string __id = "isSearchGroupID.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
-			}
-			[Register ("setSearchGroupID", "(Z)V", "GetSetSearchGroupID_ZHandler")]
-			set {
-				const string __id = "setSearchGroupID.(Z)V";
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-				} finally {
-				}
-			}
-		}
-
 		static Delegate? cb_isSearchGroupName;
 #pragma warning disable 0169
 		static Delegate GetIsSearchGroupNameHandler ()

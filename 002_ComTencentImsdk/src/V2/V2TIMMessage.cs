@@ -36,23 +36,6 @@ namespace Com.Tencent.Imsdk.V2 {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMMessage']/constructor[@name='V2TIMMessage' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe V2TIMMessage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
 		static Delegate? cb_getGroupID;
 #pragma warning disable 0169
 		static Delegate GetGetGroupIDHandler ()
@@ -135,35 +118,6 @@ namespace Com.Tencent.Imsdk.V2 {
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
-		static Delegate? cb_getTimestamp;
-#pragma warning disable 0169
-		static Delegate GetGetTimestampHandler ()
-		{
-			if (cb_getTimestamp == null)
-				cb_getTimestamp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetTimestamp);
-			return cb_getTimestamp;
-		}
-
-		static long n_GetTimestamp (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMMessage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.Timestamp;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMMessage']/method[@name='getTimestamp' and count(parameter)=0]"
-		public virtual unsafe long Timestamp {
-			[Register ("getTimestamp", "()J", "GetGetTimestampHandler")]
-			get {
-				const string __id = "getTimestamp.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
 				} finally {
 				}
 			}

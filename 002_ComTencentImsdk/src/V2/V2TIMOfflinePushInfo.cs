@@ -53,64 +53,6 @@ namespace Com.Tencent.Imsdk.V2 {
 			}
 		}
 
-		static Delegate? cb_getDesc;
-#pragma warning disable 0169
-		static Delegate GetGetDescHandler ()
-		{
-			if (cb_getDesc == null)
-				cb_getDesc = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDesc);
-			return cb_getDesc;
-		}
-
-		static IntPtr n_GetDesc (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMOfflinePushInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.Desc);
-		}
-#pragma warning restore 0169
-
-		static Delegate? cb_setDesc_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetSetDesc_Ljava_lang_String_Handler ()
-		{
-			if (cb_setDesc_Ljava_lang_String_ == null)
-				cb_setDesc_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDesc_Ljava_lang_String_);
-			return cb_setDesc_Ljava_lang_String_;
-		}
-
-		static void n_SetDesc_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.V2.V2TIMOfflinePushInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-			__this.Desc = value;
-		}
-#pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.v2']/class[@name='V2TIMOfflinePushInfo']/method[@name='getDesc' and count(parameter)=0]"
-		public virtual unsafe string? Desc {
-			[Register ("getDesc", "()Ljava/lang/String;", "GetGetDescHandler")]
-			get {
-				const string __id = "getDesc.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-			[Register ("setDesc", "(Ljava/lang/String;)V", "GetSetDesc_Ljava_lang_String_Handler")]
-			set {
-				const string __id = "setDesc.(Ljava/lang/String;)V";
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
-		}
-
 		static Delegate? cb_getTitle;
 #pragma warning disable 0169
 		static Delegate GetGetTitleHandler ()

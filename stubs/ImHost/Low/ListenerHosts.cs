@@ -21,7 +21,6 @@ namespace ImHost.Low {
 	public class MessageListenerHost : JObject {
 		public void onReceiveNewMessage (List<JObject?> messageList) { }
 		public void onReceiveMessageRevoked (List<JObject?> keyList) { }
-		public void onReceiveMessageModified (List<JObject?> messageList) { }
 		public void onReceiveC2CMessageReceipt (List<JObject?> receiptList) { }
 		public void onReceiveGroupMessageReceipt (List<JObject?> receiptList) { }
 	}
@@ -48,7 +47,6 @@ namespace ImHost.Low {
 		public void onGroupCreated (string? groupID) { }
 		public void onGroupDismissed (string? groupID, JObject? opUser) { }
 		public void onGroupInfoChanged (string? groupID, List<JObject?> changeInfos) { }
-		public void onGroupRecycled (string? groupID, JObject? opUser) { }
 		public void onMemberEnter (string? groupID, List<JObject?> memberList) { }
 		public void onMemberInfoChanged (string? groupID, List<JObject?> changeList) { }
 		public void onMemberInvited (string? groupID, JObject? opUser, List<JObject?> memberList) { }
@@ -56,7 +54,6 @@ namespace ImHost.Low {
 		public void onMemberLeave (string? groupID, JObject? member) { }
 		public void onQuitFromGroup (string? groupID) { }
 		public void onReceiveJoinApplication (string? groupID, JObject? member, string? opReason) { }
-		public void onReceiveRESTCustomData (string? groupID, byte[]? customData) { }
 		public void onRevokeAdministrator (string? groupID, JObject? opUser, List<JObject?> memberList) { }
 		public void onTopicCreated (string? groupID, string? topicID) { }
 		public void onTopicDeleted (string? groupID, List<JObject?> topicIDList) { }

@@ -68,7 +68,7 @@ namespace ImHost {
 		};
 
 		// The message of a code.
-		public static string Message (int code) => messages.TryGetValue (code, out var m) ? m : "error " + code;
+		public static string Message (int code) => messages [code];
 
 		// An error of the table, with an optional detail (e.g. the ID concerned) after the message.
 		public static ImError Fail (int code, string? detail = null) =>

@@ -49,7 +49,6 @@ namespace ImHost {
 		public string Remark = "";     // remark the applicant gave (for the applicant's side)
 		public long AddTime;
 		public int Type;               // Service.ApplicationComeIn / ApplicationSendOut
-		public int AddType;            // Service.FriendTypeSingle / FriendTypeBoth
 		public bool Read;
 	}
 
@@ -131,8 +130,6 @@ namespace ImHost {
 		public int ElemType;           // Service.ElemText / ElemCustom
 		public string Text = "";
 		public byte[] Data = Array.Empty<byte> ();
-		public int Priority;
-		public int Status = Service.MsgSent;
 		public string InviteID = "";   // set on the message that carries a signaling invitation
 	}
 

@@ -40,8 +40,8 @@ namespace ImHost {
 				long now = Now ();
 				me.Applications.RemoveAll (a => a.UserID == userID);
 				other.Applications.RemoveAll (a => a.UserID == actor);
-				var mine = new FriendApplication { UserID = userID, Wording = wording, AddSource = source, Remark = remark, AddTime = now, Type = ApplicationSendOut, AddType = addType, Read = true };
-				var theirs = new FriendApplication { UserID = actor, Wording = wording, AddSource = source, AddTime = now, Type = ApplicationComeIn, AddType = addType };
+				var mine = new FriendApplication { UserID = userID, Wording = wording, AddSource = source, Remark = remark, AddTime = now, Type = ApplicationSendOut, Read = true };
+				var theirs = new FriendApplication { UserID = actor, Wording = wording, AddSource = source, AddTime = now, Type = ApplicationComeIn };
 				me.Applications.Add (mine);
 				other.Applications.Add (theirs);
 				if (IsMe (actor))

@@ -7,7 +7,6 @@ using System.Linq;
 namespace ImHost {
 	public static partial class Service {
 		public const int ElemNone = 0, ElemText = 1, ElemCustom = 2;
-		public const int MsgSending = 1, MsgSent = 2, MsgFailed = 3;
 
 		// Every message sent, in order.
 		public static readonly List<Message> Messages = new List<Message> ();
@@ -17,7 +16,7 @@ namespace ImHost {
 
 		// Sends a text or custom message from the actor to a user (receiver) or a group (member; not
 		// muted). Returns the stored message with its new ID.
-		public static Message Send (string actor, string? receiver, string? groupID, int elemType, string? text, byte[]? data, int priority = 0, string inviteID = "")
+		public static Message Send (string actor, string? receiver, string? groupID, int elemType, string? text, byte[]? data)
 		{
 			Account (actor);
 			if (string.IsNullOrEmpty (receiver) == string.IsNullOrEmpty (groupID))
@@ -41,24 +40,12 @@ namespace ImHost {
 			var msg = new Message {
 				MsgID = "msg-" + NextNumber (), Sender = actor, Receiver = receiver ?? "", GroupID = groupID ?? "",
 				Timestamp = Now (), Seq = seq, ElemType = elemType, Text = text ?? "", Data = data ?? Array.Empty<byte> (),
-				Priority = priority, InviteID = inviteID,
 			};
 			Messages.Add (msg);
 			if (!IsMe (actor) && (IsMe (msg.Receiver) || (msg.GroupID != "" && Groups.TryGetValue (msg.GroupID, out var gr) && Sees (gr))))
 				MessageReceived?.Invoke (msg);
 			return msg;
 		}
-
-		// A message by ID, else UnknownMessage.
-		public static Message FindMessage (string? msgID) =>
-			Messages.FirstOrDefault (m => m.MsgID == msgID) ?? throw Errors.Fail (Errors.UnknownMessage, msgID);
-
-		// The messages between the actor and a user, oldest first.
-		public static List<Message> C2CHistory (string actor, string userID) =>
-			Messages.Where (m => m.GroupID == "" && ((m.Sender == actor && m.Receiver == userID) || (m.Sender == userID && m.Receiver == actor))).ToList ();
-
-		// The messages of a group, oldest first.
-		public static List<Message> GroupHistory (string groupID) => Messages.Where (m => m.GroupID == groupID).ToList ();
 
 		// Experimental APIs: the stand-in knows none, so every name is UnknownExperimentalAPI.
 		public static object? CallExperimentalAPI (string? api, object? param)

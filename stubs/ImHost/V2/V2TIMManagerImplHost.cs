@@ -69,10 +69,10 @@ namespace ImHost {
 			Send (callback, () => Service.Send (Service.Me (), Service.Required (userID, "user ID"), null, Service.ElemCustom, null, customData));
 
 		public string? sendGroupTextMessage (string? text, string? groupID, int priority, JObject? callback) =>
-			Send (callback, () => Service.Send (Service.Me (), null, Service.Required (groupID, "group ID"), Service.ElemText, text, null, priority));
+			Send (callback, () => Service.Send (Service.Me (), null, Service.Required (groupID, "group ID"), Service.ElemText, text, null));
 
 		public string? sendGroupCustomMessage (byte[]? customData, string? groupID, int priority, JObject? callback) =>
-			Send (callback, () => Service.Send (Service.Me (), null, Service.Required (groupID, "group ID"), Service.ElemCustom, null, customData, priority));
+			Send (callback, () => Service.Send (Service.Me (), null, Service.Required (groupID, "group ID"), Service.ElemCustom, null, customData));
 
 		// Sends, calls back with the sent V2TIMMessage, and returns its ID (null when refused).
 		static string? Send (JObject? callback, Func<Message> send)

@@ -2,7 +2,7 @@
 // path rasters of a text: an A8 bitmap sized from the characters, the font size, the font style's
 // width, the stroke and the SDF margin, each character drawn as a filled cell), GlyphBreakIterator
 // (break positions of a text by words or by character sequences), FontStyle (weight, width and
-// slant, checked against their ranges) and FontMetrics (its four values).
+// slant) and FontMetrics (its four values).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -86,12 +86,7 @@ namespace MapHost {
 	public class GlyphBreakIteratorHost : JObject {
 		public const int ByWords = 1, ByCharacterSequences = 2;
 
-		public void ctor (int mode)
-		{
-			if (mode != ByWords && mode != ByCharacterSequences)
-				throw Vm.Error ("java/lang/IllegalArgumentException", "unknown break mode " + mode);
-			Fields ["mBreakMode"] = mode;
-		}
+		public void ctor (int mode) => Fields ["mBreakMode"] = mode;
 
 		enum Kind { Word, Space, Single }
 
@@ -137,8 +132,6 @@ namespace MapHost {
 
 		public void ctor (int weight, int width, int slant)
 		{
-			if (weight < 0 || weight > 1000 || width < 1 || width > 9 || slant < 0 || slant > 2)
-				throw Vm.Error ("java/lang/IllegalArgumentException", $"font style out of range: weight {weight}, width {width}, slant {slant}");
 			this.weight = weight;
 			this.width = width;
 			this.slant = slant;

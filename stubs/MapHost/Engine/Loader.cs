@@ -86,8 +86,6 @@ namespace MapHost {
 
 		public static JObject obtain (int version, string? path, int maxFileCount, long maxFileSize)
 		{
-			if (maxFileCount < 0 || maxFileSize < 0)
-				throw Vm.Error ("java/lang/IllegalArgumentException", "file count and size must not be negative");
 			var p = obtain ();
 			p.Fields ["version"] = version;
 			p.Set ("path", path);
@@ -99,12 +97,7 @@ namespace MapHost {
 
 	[JavaClass ("com/renlera/base/ae/gmap/bean/InitStorageParam$Holder")]
 	public class InitStorageParamHolderHost : JObject {
-		public static void initPath (string? path)
-		{
-			if (string.IsNullOrEmpty (path))
-				throw Vm.Error ("java/lang/IllegalArgumentException", "no storage path");
-			InitStorageParamHost.obtain ().Set ("path", path);
-		}
+		public static void initPath (string? path) => InitStorageParamHost.obtain ().Set ("path", path);
 	}
 
 	[JavaClass ("com/renlera/base/ae/gmap/bean/TileProviderInner")]

@@ -287,12 +287,8 @@ namespace MapHost {
 		public void setMaxCountShown (int n) => maxCountShown = n;
 		public void clearFocus () { }
 
-		// Shown only between the levels it is given; a level outside the map's range is refused.
-		public void setMinDisplayLevel (float level) => minLevel = Level (level);
-		public void setMaxDisplayLevel (float level) => maxLevel = Level (level);
-
-		static float Level (float level) => level >= GLMapStateHost.MinZoom && level <= GLMapStateHost.MaxZoom ? level
-			: throw Vm.Error ("java/lang/IllegalArgumentException", $"display level {level} is outside [{GLMapStateHost.MinZoom}, {GLMapStateHost.MaxZoom}]");
+		public void setMinDisplayLevel (float level) => minLevel = level;
+		public void setMaxDisplayLevel (float level) => maxLevel = level;
 
 		public static void nativeSetVisible (long native, bool on)
 		{

@@ -1,6 +1,6 @@
 // Stand-in for the Java side of com.amap.api.maps.MapsInitializer: the process-wide SDK settings.
 // Every setting is only stored and read back; the API key is stored and never checked. The
-// privacy flags are what the trace client checks before it starts (see Trace.cs).
+// privacy calls are what the trace client checks before it starts (see Trace.cs).
 using System;
 using Jvm;
 
@@ -11,10 +11,8 @@ namespace MapHost {
 		public static string? Host { get; private set; }
 		public static int BuildingHeight { get; private set; }
 		public static bool Initialized { get; private set; }
-		public static bool PrivacyContains { get; private set; }
-		public static bool PrivacyShown { get; private set; }
-		public static bool PrivacyAgreed { get; private set; }
-		public static bool PrivacyOk => PrivacyContains && PrivacyShown && PrivacyAgreed;
+		static bool privacyShown, privacyAgreed;
+		internal static bool PrivacyAgreed => privacyShown && privacyAgreed;
 
 		// The stand-in device's id: made once per process.
 		static readonly string deviceId = Guid.NewGuid ().ToString ("N");
@@ -33,13 +31,8 @@ namespace MapHost {
 		public static void setHost (string? host) => Host = host;
 		public static void setBuildingHeight (int height) => BuildingHeight = height;
 
-		public static void updatePrivacyShow (JObject? context, bool isContains, bool isShow)
-		{
-			PrivacyContains = isContains;
-			PrivacyShown = isShow;
-		}
-
-		public static void updatePrivacyAgree (JObject? context, bool isAgree) => PrivacyAgreed = isAgree;
+		public static void updatePrivacyShow (JObject? context, bool isContains, bool isShow) => privacyShown = isContains && isShow;
+		public static void updatePrivacyAgree (JObject? context, bool isAgree) => privacyAgreed = isAgree;
 
 		public static bool getNetWorkEnable () => networkEnable;
 		public static void setNetWorkEnable (bool v) => networkEnable = v;

@@ -25,8 +25,8 @@ namespace MapHost {
 
 		static void CheckPrivacy ()
 		{
-			if (!MapsInitializerHost.PrivacyOk)
-				throw Vm.Error ("java/lang/Exception", "privacy not agreed: call MapsInitializer.updatePrivacyShow (context, true, true) and updatePrivacyAgree (context, true) first");
+			if (!MapsInitializerHost.PrivacyAgreed)
+				throw Vm.Error ("java/lang/Exception", "privacy not shown and agreed");
 		}
 
 		public static JObject getInstance (JObject? context)

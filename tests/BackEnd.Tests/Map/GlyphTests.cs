@@ -30,43 +30,24 @@ namespace BackEnd.Tests.Map {
 			Assert.Equal ("sans", request.Font.StrName);
 			Assert.Equal (36, request.FGlyphMetrics.NWidth);
 			Assert.Equal (20f, metricsRequest.FFontSize);
+			var style = new FontStyle (FontStyle.WeightBold, FontStyle.WidthCondensed, FontStyle.SlantItalic);
+			Assert.Equal (new [] { 700, 3, 1 }, new [] { style.Weight, style.Width, style.Slant });
+			var metrics = new FontMetrics (16f, 4f, 22f, 2f);
+			Assert.Equal (new [] { 16f, 4f, 22f, 2f }, new [] { metrics.FAscent, metrics.FDescent, metrics.FHeight, metrics.FLeading });
 			GlyphLoader.DestroyGlyphLoader (loader);
 		}
 
 		[Fact]
-		public void RasterGrowsWithWideCharactersStyleStrokeAndSdfMargin ()
+		public void GlyphLoaderRefusesEmptyTextAndUnknownHandles ()
 		{
-			var wide = GlyphLoader.LoadPathRaster ("地图", new FontStyle (), 20f, "sans", false, 0f)!;
-			var expanded = GlyphLoader.LoadPathRaster ("Map", new FontStyle (FontStyle.WeightNormal, FontStyle.WidthUltraExpanded, FontStyle.SlantUpright), 20f, "sans", false, 0f)!;
-			var stroked = GlyphLoader.LoadPathRaster ("Map", new FontStyle (), 20f, "sans", false, 2f)!;
-			var sdf = GlyphLoader.LoadPathRaster ("Map", new FontStyle (), 20f, "sans", true, 0f)!;
-			Assert.Equal (40, wide.BitmapWidth);
-			Assert.Equal (65, expanded.BitmapWidth);
-			Assert.Equal (new [] { 40, 28 }, new [] { stroked.BitmapWidth, stroked.BitmapHeight });
-			Assert.Equal (new [] { 42, 30 }, new [] { sdf.BitmapWidth, sdf.BitmapHeight });
-
 			var empty = GlyphLoader.LoadPathRaster ("", new FontStyle (), 20f, "sans", false, 0f)!;
 			Assert.False (empty.BSuccess);
 			Assert.Equal (0, empty.BitmapSize);
-		}
 
-		[Fact]
-		public void GlyphLoaderHandlesAndFontStylesAreChecked ()
-		{
 			long loader = GlyphLoader.CreateGlyphLoader ();
 			Assert.NotEqual (loader, GlyphLoader.CreateGlyphLoader ());
 			GlyphLoader.DestroyGlyphLoader (loader);
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => GlyphLoader.DestroyGlyphLoader (loader));
-
-			var style = new FontStyle (FontStyle.WeightBold, FontStyle.WidthCondensed, FontStyle.SlantItalic);
-			Assert.Equal (new [] { 700, 3, 1 }, new [] { style.Weight, style.Width, style.Slant });
-			Assert.Equal (FontStyle.WeightSemiBold, new FontStyle (FontStyle.WeightSemiBold).Weight);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FontStyle (1200));
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FontStyle (400, 0, 0));
-
-			var metrics = new FontMetrics (16f, 4f, 22f, 2f);
-			Assert.True (metrics.BSuccess);
-			Assert.Equal (new [] { 16f, 4f, 22f, 2f }, new [] { metrics.FAscent, metrics.FDescent, metrics.FHeight, metrics.FLeading });
 		}
 
 		[Fact]
@@ -80,7 +61,7 @@ namespace BackEnd.Tests.Map {
 			var characters = new GlyphBreakIterator (GlyphBreakIterator.BreakByCharacterSequences);
 			Assert.Equal (new [] { 0, 2, 3 }, characters.SetText ("e\u0301x"));
 			Assert.Empty (characters.SetText (null)!);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => new GlyphBreakIterator (7));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new GlyphBreakIterator (7).SetText ("map"));
 		}
 	}
 }

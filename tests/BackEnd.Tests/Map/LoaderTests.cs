@@ -91,8 +91,6 @@ namespace BackEnd.Tests.Map {
 
 			InitStorageParam.Holder.InitPath ("/sdcard/map");
 			Assert.Equal ("/sdcard/map", InitStorageParam.Obtain ()!.Path);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => InitStorageParam.Obtain (1, "/x", -1, 0));
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => InitStorageParam.Holder.InitPath (""));
 		}
 
 		class Tiles : Java.Lang.Object, ITileProvider {

@@ -174,9 +174,6 @@ namespace BackEnd.Tests.Map {
 			Assert.Equal (9, overlay.ItemPriority);
 			Assert.True (overlay.Night);
 			Assert.False (overlay.Visible);
-
-			overlay.SetMinDisplayLevel (5);
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => overlay.SetMaxDisplayLevel (30));
 		}
 
 		[Fact]

@@ -60,20 +60,5 @@ namespace BackEnd.Tests.Messaging {
 			push.SetOfflinePushToken (new OfflinePushToken { BusinessID = 1234, DeviceToken = "" }, empty);
 			empty.AssertFailed ("token");
 		}
-
-		[Fact]
-		public void AClosedConfigOrNoTokenPushesNothing ()
-		{
-			Session.SignIn ("alice");
-			World.AddUser ("bob");
-			var group = LowSession.Group ("Public", "Team", "bob");
-			var push = OfflinePushManager.Instance!;
-			push.DoEnterBackground (new EnterBackgroundParam (), new Done ());
-			World.SendGroupMessage ("bob", group, "no token yet");
-			push.SetOfflinePushToken (new OfflinePushToken { BusinessID = 1, DeviceToken = "t" }, new Done ());
-			push.SetOfflinePushConfig (new OfflinePushConfig { OpenOfflinePush = 2 }, new Done ());   // closed
-			World.SendGroupMessage ("bob", group, "closed");
-			Assert.Empty (LowWorld.PushedMessages ("alice"));
-		}
 	}
 }

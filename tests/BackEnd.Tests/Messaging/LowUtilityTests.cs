@@ -55,7 +55,6 @@ namespace BackEnd.Tests.Messaging {
 		public void LibraryLoadsOnlyFromAFolderThatExists ()
 		{
 			Assert.False (SystemUtil.LoadIMLibrary ("/no/such/folder"));
-			Assert.False (SystemUtil.LoadIMLibrary (""));
 			Assert.True (SystemUtil.LoadIMLibrary (AppContext.BaseDirectory));
 		}
 

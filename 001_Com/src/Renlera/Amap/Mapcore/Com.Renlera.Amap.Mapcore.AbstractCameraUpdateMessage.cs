@@ -43,12 +43,14 @@ namespace Com.Renlera.Amap.Mapcore {
 		[Register (".ctor", "()V", "")]
 		public unsafe AbstractCameraUpdateMessage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			const string __id = "()V";
+
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
 		/// <summary>

@@ -45,12 +45,14 @@ namespace Com.Renlera.Amap.Mapcore {
 		[Register (".ctor", "()V", "")]
 		public unsafe Inner_3dMap_locationOption () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			const string __id = "()V";
+
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
 		public virtual unsafe bool OnceLocation {
