@@ -210,9 +210,19 @@ namespace BackEnd.Tests.Messaging {
 			Assert.Equal (new [] { local }, History (mc, group, new MessageListGetOption { Count = 10 }));
 			Assert.Equal (new [] { bobSays }, History (mc, group, cloud));
 
+			var second = World.SendGroupMessage ("bob", group, "again");
+			var again = new Done ();
+			mc.FindMessageByMessageId (new [] { second }, again);
+			var deleted = new Done ();
+			mc.DeleteCloudMessageList (new [] { again.List<Message> ().Single ().MessageKey! }, deleted);
+			deleted.AssertSucceeded ();
+			Assert.Equal (new [] { bobSays }, History (mc, group, cloud));
+
+			mc.ClearGroupLocalMessage (group, new Done ());
+			Assert.Empty (History (mc, group, new MessageListGetOption { Count = 10 }));
+			Assert.Equal (new [] { bobSays }, History (mc, group, cloud));
 			mc.ClearGroupHistoryMessage (group, new Done ());
 			Assert.Empty (History (mc, group, cloud));
-			Assert.Empty (History (mc, group, new MessageListGetOption { Count = 10 }));
 		}
 
 		[Fact]
@@ -226,6 +236,13 @@ namespace BackEnd.Tests.Messaging {
 			Assert.False (mc.IsMessageSelfRead (bobs.MessageKey));
 			mc.SendMessageReceipts (new [] { bobs.MessageKey! }, new Done ());
 			Assert.True (mc.IsMessageSelfRead (bobs.MessageKey));
+			var later = World.SendGroupMessage ("bob", group, "and me");
+			var foundLater = new Done ();
+			mc.FindMessageByMessageId (new [] { later }, foundLater);
+			var laterKey = foundLater.List<Message> ().Single ().MessageKey;
+			Assert.False (mc.IsMessageSelfRead (laterKey));
+			mc.SetGroupMessageRead (group, 0, new Done ());
+			Assert.True (mc.IsMessageSelfRead (laterKey));
 
 			var mine = ToGroup (group, Place ("agenda"));
 			Send (mc, mine);
@@ -240,7 +257,7 @@ namespace BackEnd.Tests.Messaging {
 			Assert.False (mc.IsMessagePeerRead (mine.MessageKey));
 			LowWorld.ReadMessage ("carol", mine.MsgID!);
 			Assert.True (mc.IsMessagePeerRead (mine.MessageKey));
-			Assert.Equal (new [] { $"new {bobSays} from bob", $"read {mine.MsgID} by 1", $"read {mine.MsgID} by 2" }, heard.Events);
+			Assert.Equal (new [] { $"new {bobSays} from bob", $"new {later} from bob", $"read {mine.MsgID} by 1", $"read {mine.MsgID} by 2" }, heard.Events);
 		}
 
 		[Fact]
