@@ -1,6 +1,6 @@
 // Stand-in for the Java side of com.amap.api.trace.LBSTraceClient: trace correction without a
-// server. queryProcessedTrace turns the points given (AMap, GPS or Baidu coordinates) into
-// AMap (GCJ-02) points, reports them as processing and then finished with the distance along
+// server. queryProcessedTrace turns the points given (in any of the client's coordinate types)
+// into GCJ-02 points, reports them as processing and then finished with the distance along
 // them; startTrace collects the locations the device delivers (DeliverLocation, the outside
 // world) and reports each time the located and the corrected points. The client starts only
 // once the privacy dialog was shown and agreed to (MapsInitializer.updatePrivacyShow/Agree).
