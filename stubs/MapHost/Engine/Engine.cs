@@ -14,7 +14,7 @@ using Jvm;
 namespace MapHost {
 	[JavaClass ("com/renlera/base/ae/gmap/GLMapEngine", Interfaces = new [] { "com/renlera/amap/api/mapcore/IGLMapEngine",
 		"com/renlera/base/amap/mapcore/IAMapEngineCallback", "com/renlera/base/amap/mapcore/maploader/networkstate/NetworkChangeListener" })]
-	public class GLMapEngineHost : JObject {
+	public partial class GLMapEngineHost : JObject {
 		const string StateSig = "(ILcom/renlera/base/ae/gmap/GLMapState;)V";
 		static long nextNative = 0x9000;
 

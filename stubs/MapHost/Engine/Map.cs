@@ -13,7 +13,7 @@ using Jvm;
 
 namespace MapHost {
 	[JavaClass ("com/renlera/amap/mapcore/DeviceAMap", Interfaces = new [] { "com/renlera/amap/mapcore/interfaces/IAMap" })]
-	public class DeviceMapHost : JObject {
+	public partial class DeviceMapHost : JObject {
 		readonly MapView view;
 		readonly Dictionary<string, List<JObject>> listeners = new Dictionary<string, List<JObject>> ();
 		public readonly List<MarkerHost> Markers = new List<MarkerHost> ();
