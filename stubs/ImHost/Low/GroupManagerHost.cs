@@ -204,24 +204,8 @@ namespace ImHost.Low {
 		public void nativeSetGroupOwner (string? id, string? userID, JObject? cb) => LowCalls.Run (cb, () => Service.TransferOwner (Service.Me (), id, userID));
 
 		// The owner or an administrator marks members (or takes a mark off).
-		public void nativeMarkGroupMemberList (string? id, List<JObject?>? ids, int markType, bool enable, JObject? cb) => LowCalls.Run (cb, () => {
-			var me = Service.Me ();
-			var g = Service.Group (id);
-			if (Service.MemberOf (g, me).Role < Service.RoleAdmin)
-				throw Errors.Fail (Errors.NoPermission, "only the owner or an administrator may mark members");
-			var users = Service.NonEmpty (LowData.Strings (ids), "user ID list");
-			foreach (var u in users)
-				Service.MemberOf (g, u);
-			var marks = Service.MarksOf (g);
-			foreach (var u in users) {
-				if (!marks.TryGetValue (u, out var set))
-					marks [u] = set = new HashSet<int> ();
-				if (enable)
-					set.Add (markType);
-				else
-					set.Remove (markType);
-			}
-		});
+		public void nativeMarkGroupMemberList (string? id, List<JObject?>? ids, int markType, bool enable, JObject? cb) =>
+			LowCalls.Run (cb, () => Service.MarkMembers (Service.Me (), id, LowData.Strings (ids), markType, enable));
 
 		// Attributes
 

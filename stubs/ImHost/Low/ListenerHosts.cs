@@ -23,6 +23,7 @@ namespace ImHost.Low {
 		public void onReceiveMessageRevoked (List<JObject?> keyList) { }
 		public void onReceiveC2CMessageReceipt (List<JObject?> receiptList) { }
 		public void onReceiveGroupMessageReceipt (List<JObject?> receiptList) { }
+		public void onReceiveMessageModified (List<JObject?> messageList) { }
 	}
 
 	[JavaClass ("com/tencent/imsdk/relationship/FriendshipListener")]
@@ -46,6 +47,7 @@ namespace ImHost.Low {
 		public void onGroupAttributeChanged (string? groupID, Dictionary<JObject, JObject?> groupAttributeMap) { }
 		public void onGroupCreated (string? groupID) { }
 		public void onGroupDismissed (string? groupID, JObject? opUser) { }
+		public void onGroupRecycled (string? groupID, JObject? opUser) { }
 		public void onGroupInfoChanged (string? groupID, List<JObject?> changeInfos) { }
 		public void onMemberEnter (string? groupID, List<JObject?> memberList) { }
 		public void onMemberInfoChanged (string? groupID, List<JObject?> changeList) { }
@@ -54,6 +56,7 @@ namespace ImHost.Low {
 		public void onMemberLeave (string? groupID, JObject? member) { }
 		public void onQuitFromGroup (string? groupID) { }
 		public void onReceiveJoinApplication (string? groupID, JObject? member, string? opReason) { }
+		public void onReceiveRESTCustomData (string? groupID, byte[]? customData) { }
 		public void onRevokeAdministrator (string? groupID, JObject? opUser, List<JObject?> memberList) { }
 		public void onTopicCreated (string? groupID, string? topicID) { }
 		public void onTopicDeleted (string? groupID, List<JObject?> topicIDList) { }

@@ -1,6 +1,6 @@
 // Stand-in for the Java data classes of the SDK's low-level packages (com.tencent.imsdk.relationship,
-// .group, .message, .offlinePush): they only hold data, so getX/isX/setX answer from their fields;
-// the few with behaviour (add…, copies, computed getters) have a host class of their own here.
+// .group, .message, .offlinePush, .conversation): they only hold data, so getX/isX/setX answer from
+// their fields; the few with behaviour (add…, copies, computed getters) have a host class of their own here.
 // LowData makes them from the service's records and reads the ones managed code fills in.
 using System;
 using System.Collections.Generic;
@@ -24,7 +24,8 @@ namespace ImHost.Low {
 		"com/tencent/imsdk/message/MessageOfflinePushInfo", "com/tencent/imsdk/message/MessageOfflinePushInfo$AndroidOfflinePushInfo",
 		"com/tencent/imsdk/message/MessageOfflinePushInfo$APNSOfflinePushInfo",
 		"com/tencent/imsdk/offlinePush/OfflinePushConfig", "com/tencent/imsdk/offlinePush/OfflinePushToken",
-		"com/tencent/imsdk/offlinePush/EnterBackgroundParam", "com/tencent/imsdk/offlinePush/EnterForegroundParam")]
+		"com/tencent/imsdk/offlinePush/EnterBackgroundParam", "com/tencent/imsdk/offlinePush/EnterForegroundParam",
+		"com/tencent/imsdk/conversation/ConversationListFilter")]
 	public class LowDataHost : JData {
 	}
 

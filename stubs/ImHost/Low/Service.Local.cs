@@ -1,8 +1,8 @@
 // Stand-in for what the messaging service keeps for the low-level managers beside the records of
 // Model.cs: per message its elements (the Java element objects the sender's SDK sent, as copies),
 // the messages a merged message carries, its local custom values and who has read it; per user his
-// device's view of the history (inserted and hidden messages), receive options, group member marks
-// and offline push state; the uploaded files. The state hangs on the records, so Reset forgets it.
+// device's view of the history (inserted and hidden messages), receive options and offline push
+// state; the uploaded files. The state hangs on the records, so Reset forgets it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,7 +47,6 @@ namespace ImHost {
 
 		static readonly ConditionalWeakTable<Account, Device> devices = new ConditionalWeakTable<Account, Device> ();
 		static readonly ConditionalWeakTable<Message, MessageExtra> extras = new ConditionalWeakTable<Message, MessageExtra> ();
-		static readonly ConditionalWeakTable<Group, Dictionary<string, HashSet<int>>> marks = new ConditionalWeakTable<Group, Dictionary<string, HashSet<int>>> ();
 
 		// Uploaded files by UUID.
 		public static readonly Dictionary<string, byte []> Files = new Dictionary<string, byte []> ();
@@ -59,7 +58,6 @@ namespace ImHost {
 
 		public static Device DeviceOf (string userID) => devices.GetValue (Account (userID), _ => new Device ());
 		public static MessageExtra ExtraOf (Message m) => extras.GetValue (m, _ => new MessageExtra ());
-		public static Dictionary<string, HashSet<int>> MarksOf (Group g) => marks.GetValue (g, _ => new Dictionary<string, HashSet<int>> ());
 
 		// Whether the user takes part in the message's conversation.
 		public static bool Sees (string userID, Message m) =>

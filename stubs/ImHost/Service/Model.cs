@@ -59,6 +59,7 @@ namespace ImHost {
 		public long JoinTime;
 		public long MuteUntil;
 		public Dictionary<string, byte[]> Custom = new Dictionary<string, byte[]> ();
+		public HashSet<int> Marks = new HashSet<int> ();   // mark types the owner or an administrator put on
 	}
 
 	public class Topic {

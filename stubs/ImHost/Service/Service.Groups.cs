@@ -1,5 +1,5 @@
-// Stand-in for the group part of the messaging service: groups with members and roles, group
-// info, attributes, join applications and a community's topics.
+// Stand-in for the group part of the messaging service: groups with members, their roles and
+// marks, group info, attributes, join applications and a community's topics.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -279,6 +279,19 @@ namespace ImHost {
 			m.MuteUntil = seconds <= 0 ? 0 : Now () + seconds;
 			if (Sees (g))
 				MemberInfoChanged?.Invoke (g.GroupID, new List<Member> { m });
+		}
+
+		// The owner or an administrator puts a mark (a number) on members, or takes it off.
+		public static void MarkMembers (string actor, string? groupID, IEnumerable<string>? userIDs, int markType, bool enable)
+		{
+			var g = Group (groupID);
+			Manager (g, actor);
+			var members = NonEmpty (userIDs, "user ID list").Select (id => MemberOf (g, id)).ToList ();
+			foreach (var m in members)
+				if (enable)
+					m.Marks.Add (markType);
+				else
+					m.Marks.Remove (markType);
 		}
 
 		// Sets a member's name card and custom fields (the member himself, or the owner / an administrator).

@@ -1,7 +1,7 @@
 // Stand-in for the Java data classes of com.tencent.imsdk.v2 (profiles, statuses, friend and group
-// infos, results, applications, messages, signaling infos, configs): they only hold data, so
-// getX/isX/setX answer from their fields. V2Data makes them from the service's records and reads
-// the ones managed code fills in.
+// infos, results, applications, messages, signaling infos, configs, conversation filters, progress
+// infos): they only hold data, so getX/isX/setX answer from their fields. V2Data makes them from the
+// service's records and reads the ones managed code fills in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,7 +17,7 @@ namespace ImHost {
 		"com/tencent/imsdk/v2/V2TIMGroupSearchParam", "com/tencent/imsdk/v2/V2TIMGroupApplication", "com/tencent/imsdk/v2/V2TIMGroupApplicationResult",
 		"com/tencent/imsdk/v2/V2TIMGroupChangeInfo", "com/tencent/imsdk/v2/V2TIMGroupMemberChangeInfo", "com/tencent/imsdk/v2/V2TIMTopicInfo",
 		"com/tencent/imsdk/v2/V2TIMTopicInfoResult", "com/tencent/imsdk/v2/V2TIMTopicOperationResult", "com/tencent/imsdk/v2/V2TIMMessage",
-		"com/tencent/imsdk/v2/V2TIMSignalingInfo",
+		"com/tencent/imsdk/v2/V2TIMSignalingInfo", "com/tencent/imsdk/v2/V2TIMConversationListFilter", "com/tencent/imsdk/v2/V2TIMElem$V2ProgressInfo",
 		"com/tencent/imsdk/v2/V2TIMOfflinePushInfo", "com/tencent/imsdk/v2/V2TIMCreateGroupMemberInfo")]
 	public class V2DataHost : JData {
 	}

@@ -12,12 +12,17 @@ namespace ImHost {
 	public class V2TIMSDKListenerHost : JObject {
 		public void onConnecting () { }
 		public void onConnectSuccess () { }
+		public void onConnectFailed (int code, string? error) { }
+		public void onKickedOffline () { }
+		public void onUserSigExpired () { }
 		public void onSelfInfoUpdated (JObject? info) { }
 		public void onUserStatusChanged (List<JObject?>? statuses) { }
 	}
 
 	[JavaClass ("com/tencent/imsdk/v2/V2TIMSimpleMsgListener")]
 	public class V2TIMSimpleMsgListenerHost : JObject {
+		public void onRecvC2CTextMessage (string? msgID, JObject? sender, string? text) { }
+		public void onRecvC2CCustomMessage (string? msgID, JObject? sender, byte[]? customData) { }
 		public void onRecvGroupTextMessage (string? msgID, string? groupID, JObject? sender, string? text) { }
 		public void onRecvGroupCustomMessage (string? msgID, string? groupID, JObject? sender, byte[]? customData) { }
 	}
@@ -40,6 +45,7 @@ namespace ImHost {
 		public void onInviteeAccepted (string? inviteID, string? invitee, string? data) { }
 		public void onInviteeRejected (string? inviteID, string? invitee, string? data) { }
 		public void onInvitationCancelled (string? inviteID, string? inviter, string? data) { }
+		public void onInvitationTimeout (string? inviteID, List<JObject?>? inviteeList) { }
 	}
 
 	[JavaClass ("com/tencent/imsdk/v2/V2TIMGroupListener")]
@@ -51,12 +57,14 @@ namespace ImHost {
 		public void onMemberInfoChanged (string? groupID, List<JObject?>? changeInfoList) { }
 		public void onGroupCreated (string? groupID) { }
 		public void onGroupDismissed (string? groupID, JObject? opUser) { }
+		public void onGroupRecycled (string? groupID, JObject? opUser) { }
 		public void onGroupInfoChanged (string? groupID, List<JObject?>? changeInfos) { }
 		public void onReceiveJoinApplication (string? groupID, JObject? member, string? opReason) { }
 		public void onApplicationProcessed (string? groupID, JObject? opUser, bool isAgreeJoin, string? opReason) { }
 		public void onGrantAdministrator (string? groupID, JObject? opUser, List<JObject?>? memberList) { }
 		public void onRevokeAdministrator (string? groupID, JObject? opUser, List<JObject?>? memberList) { }
 		public void onQuitFromGroup (string? groupID) { }
+		public void onReceiveRESTCustomData (string? groupID, byte[]? customData) { }
 		public void onGroupAttributeChanged (string? groupID, Dictionary<JObject, JObject?>? groupAttributeMap) { }
 		public void onTopicCreated (string? groupID, string? topicID) { }
 		public void onTopicDeleted (string? groupID, List<JObject?>? topicIDList) { }

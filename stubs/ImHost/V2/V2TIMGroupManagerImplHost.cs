@@ -1,6 +1,6 @@
-// Stand-in for the Java side of com.tencent.imsdk.v2.V2TIMGroupManagerImpl: groups, members and
-// roles, group info, attributes, join applications and a community's topics, on top of the Service
-// (the V2TIMGroupListeners added on V2TIMManagerImpl hear the changes).
+// Stand-in for the Java side of com.tencent.imsdk.v2.V2TIMGroupManagerImpl: groups, members,
+// roles and marks, group info, attributes, join applications and a community's topics, on top of
+// the Service (the V2TIMGroupListeners added on V2TIMManagerImpl hear the changes).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -89,6 +89,9 @@ namespace ImHost {
 
 		public void transferGroupOwner (string? groupID, string? userID, JObject? callback) =>
 			V2Calls.Run (callback, () => Service.TransferOwner (Service.Me (), groupID, userID));
+
+		public void markGroupMemberList (string? groupID, List<JObject?>? memberIDList, int markType, bool enableMark, JObject? callback) =>
+			V2Calls.Run (callback, () => Service.MarkMembers (Service.Me (), groupID, V2Data.Strings (memberIDList), markType, enableMark));
 
 		// Members found per group: a HashMap of group ID to a list of V2TIMGroupMemberFullInfo.
 		public void searchGroupMembers (JObject? param, JObject? callback) => V2Calls.Run (callback, () => {
