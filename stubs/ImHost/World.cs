@@ -63,7 +63,7 @@ namespace ImHost {
 		// signed-in user (wrap it with GetObject<V2TIMMessage>).
 		public static IntPtr SignalingMessage (string inviteID)
 		{
-			var m = Service.Messages.FirstOrDefault (x => x.InviteID == inviteID) ?? throw Errors.Fail (Errors.UnknownInvitation, inviteID);
+			var m = Service.Messages.FirstOrDefault (x => x.Signal?.InviteID == inviteID) ?? throw Errors.Fail (Errors.UnknownInvitation, inviteID);
 			return V2Data.Message (Service.LoginUser, m).Handle;
 		}
 	}

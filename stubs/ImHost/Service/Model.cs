@@ -2,6 +2,7 @@
 // their friends, groups with members, attributes and topics, messages and signaling invitations.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace ImHost {
 	// A user's profile.
@@ -131,7 +132,7 @@ namespace ImHost {
 		public int ElemType;           // Service.ElemText / ElemCustom
 		public string Text = "";
 		public byte[] Data = Array.Empty<byte> ();
-		public string InviteID = "";   // set on the message that carries a signaling invitation
+		public Invitation? Signal;     // on a message that carries a signaling invitation: the invitation as sent
 	}
 
 	// A signaling invitation and the answers of its invitees.
@@ -146,5 +147,14 @@ namespace ImHost {
 		public int ActionType = Service.SignalInvite;
 		public Dictionary<string, int> Answers = new Dictionary<string, int> ();  // invitee -> SignalAccept / SignalReject
 		public bool Open => ActionType == Service.SignalInvite;
+
+		// A copy that later answers or a cancel do not change.
+		public Invitation Copy ()
+		{
+			var c = (Invitation) MemberwiseClone ();
+			c.Invitees = Invitees.ToList ();
+			c.Answers = new Dictionary<string, int> (Answers);
+			return c;
+		}
 	}
 }

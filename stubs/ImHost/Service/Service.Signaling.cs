@@ -1,5 +1,6 @@
 // Stand-in for the signaling part of the messaging service: invitations to one user or to members
-// of a group, carried by a custom message each, then cancelled, accepted or rejected.
+// of a group, carried by a custom message each (as they were when sent), then cancelled, accepted
+// or rejected.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,17 +36,17 @@ namespace ImHost {
 			Invitations [inv.InviteID] = inv;
 			var payload = System.Text.Encoding.UTF8.GetBytes ("signaling:" + inv.InviteID);
 			if (!string.IsNullOrEmpty (groupID))
-				Messages.Add (SignalingMessage (actor, "", groupID!, payload, inv.InviteID));
+				Messages.Add (SignalingMessage (actor, "", groupID!, payload, inv));
 			else
 				foreach (var id in list)
-					Messages.Add (SignalingMessage (actor, id, "", payload, inv.InviteID));
+					Messages.Add (SignalingMessage (actor, id, "", payload, inv));
 			if (LoginUser != null && list.Contains (LoginUser))
 				InvitationReceived?.Invoke (inv);
 			return inv;
 		}
 
-		static Message SignalingMessage (string sender, string receiver, string groupID, byte[] data, string inviteID) =>
-			new Message { MsgID = "msg-" + NextNumber (), Sender = sender, Receiver = receiver, GroupID = groupID, Timestamp = Now (), ElemType = ElemCustom, Data = data, InviteID = inviteID };
+		static Message SignalingMessage (string sender, string receiver, string groupID, byte[] data, Invitation inv) =>
+			new Message { MsgID = "msg-" + NextNumber (), Sender = sender, Receiver = receiver, GroupID = groupID, Timestamp = Now (), ElemType = ElemCustom, Data = data, Signal = inv.Copy () };
 
 		// An invitation by ID, else UnknownInvitation.
 		public static Invitation GetInvitation (string? inviteID)
@@ -78,10 +79,6 @@ namespace ImHost {
 			if (LoginUser != null && LoginUser != actor && (inv.Inviter == LoginUser || inv.Invitees.Contains (LoginUser)))
 				(accept ? InviteeAccepted : InviteeRejected)?.Invoke (inv, actor, data ?? "");
 		}
-
-		// The invitation a message carries, or null for any other message.
-		public static Invitation? InvitationOf (Message msg) =>
-			msg.InviteID != "" && Invitations.TryGetValue (msg.InviteID, out var inv) ? inv : null;
 
 		// Adds an invitation the actor learned of elsewhere (e.g. an offline push) so he can answer it; one
 		// the service has already is kept as it is (the actor must be among its invitees).

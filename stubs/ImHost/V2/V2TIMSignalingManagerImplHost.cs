@@ -1,7 +1,7 @@
 // Stand-in for the Java side of com.tencent.imsdk.v2.V2TIMSignalingManagerImpl: signaling
 // invitations of the signed-in user (invite, in a group too, cancel, accept, reject), the
-// invitation a message carries, and invitations learned elsewhere; its V2TIMSignalingListeners
-// hear invitations and answers.
+// invitation a message carries as it was sent, and invitations learned elsewhere; its
+// V2TIMSignalingListeners hear invitations and answers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,14 +48,16 @@ namespace ImHost {
 		public void accept (string? inviteID, string? data, JObject? callback) => V2Calls.Run (callback, () => Service.Answer (Service.Me (), inviteID, true, data));
 		public void reject (string? inviteID, string? data, JObject? callback) => V2Calls.Run (callback, () => Service.Answer (Service.Me (), inviteID, false, data));
 
-		// The V2TIMSignalingInfo of a message that carries an invitation, else null.
+		// The V2TIMSignalingInfo a message carries (the invitation as it was sent), else null.
 		public JObject? getSignalingInfo (JObject? message)
 		{
 			var id = V2Data.Str (message, "msgID");
-			var m = Service.Messages.FirstOrDefault (x => x.MsgID == id);
-			var inv = m == null ? null : Service.InvitationOf (m);
+			var inv = Service.Messages.FirstOrDefault (x => x.MsgID == id)?.Signal;
 			return inv == null ? null : V2Data.SignalingInfo (inv);
 		}
+
+		// Reads the signaling info a message carried, as getSignalingInfo does.
+		public JObject? processSignalingMessage (JObject? message) => getSignalingInfo (message);
 
 		// Adds an invitation from a V2TIMSignalingInfo (e.g. of an offline push) so the signed-in user can answer it.
 		public void addInvitedSignaling (JObject? info, JObject? callback) => V2Calls.Run (callback, () => {

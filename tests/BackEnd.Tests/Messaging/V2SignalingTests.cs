@@ -96,6 +96,11 @@ namespace BackEnd.Tests.Messaging {
 			Assert.Equal ("screen share", info.Data);
 			Assert.Equal (new [] { "alice" }, info.InviteeList);
 			Assert.Equal (1, info.ActionType);   // invite
+			var accept = new Callback ();
+			sm.Accept (inviteID, "", accept);
+			Assert.True (accept.Succeeded);
+			var again = sm.GetSignalingInfo (message);
+			Assert.Equal ((1, "screen share"), (again.ActionType, again.Data));   // as the message carried it
 
 			var create = new ValueCallback ();
 			V2TIMManager.Instance!.CreateGroup ("Public", null, "Plain", create);
