@@ -1,6 +1,6 @@
 // Stand-in for the outside world of the messaging service: what other users do (join the service,
-// go online, apply to be a friend, apply to join a group, send group messages, send and answer
-// signaling invitations). Only the example and the tests call this, never the libraries.
+// go online, apply to be a friend, apply to join a group, send one-to-one and group messages, send
+// and answer signaling invitations). Only the example and the tests call this, never the libraries.
 using System;
 using System.Linq;
 using System.Text;
@@ -38,6 +38,10 @@ namespace ImHost {
 		// Another user asks to join a group: an application its owner or administrators answer.
 		public static void ApplyJoinGroup (string userID, string groupID, string reason = "") =>
 			Service.ApplyJoin (userID, Service.Group (groupID), reason);
+
+		// Another user sends a text message to one user; returns its message ID.
+		public static string SendMessage (string userID, string toUser, string text) =>
+			Service.Send (userID, toUser, null, Service.ElemText, text, null).MsgID;
 
 		// Another member sends a text message to a group; returns its message ID.
 		public static string SendGroupMessage (string userID, string groupID, string text) =>

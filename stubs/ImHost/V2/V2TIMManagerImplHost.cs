@@ -88,8 +88,14 @@ namespace ImHost {
 
 		void OnMessage (Message m)
 		{
-			if (m.GroupID == "")
+			if (m.GroupID == "") {
+				var from = V2Data.UserFullInfo (Service.Known (m.Sender).Profile);
+				if (m.ElemType == Service.ElemText)
+					V2Calls.Notify (simpleMsgListeners, "onRecvC2CTextMessage", "(Ljava/lang/String;Lcom/tencent/imsdk/v2/V2TIMUserFullInfo;Ljava/lang/String;)V", m.MsgID, from, m.Text);
+				else
+					V2Calls.Notify (simpleMsgListeners, "onRecvC2CCustomMessage", "(Ljava/lang/String;Lcom/tencent/imsdk/v2/V2TIMUserFullInfo;[B)V", m.MsgID, from, m.Data.ToArray ());
 				return;
+			}
 			var sender = V2Data.MemberInfo (Service.Groups.GetValueOrDefault (m.GroupID), m.Sender);
 			if (m.ElemType == Service.ElemText)
 				V2Calls.Notify (simpleMsgListeners, "onRecvGroupTextMessage", "(Ljava/lang/String;Ljava/lang/String;Lcom/tencent/imsdk/v2/V2TIMGroupMemberInfo;Ljava/lang/String;)V", m.MsgID, m.GroupID, sender, m.Text);

@@ -1,5 +1,5 @@
 // M5 simple messages: group text and custom messages sent through V2TIMManager, messages of other
-// members heard by the simple message listener, and the experimental API.
+// members and one-to-one messages heard by the simple message listener, and the experimental API.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -15,6 +15,8 @@ namespace BackEnd.Tests.Messaging {
 				Heard.Add ($"{msgID} {sender!.UserID} {sender.NickName}: {text}");
 			public override void OnRecvGroupCustomMessage (string? msgID, string? groupID, V2TIMGroupMemberInfo? sender, byte[]? customData) =>
 				Heard.Add ($"{msgID} {sender!.UserID}: {Encoding.UTF8.GetString (customData!)}");
+			public override void OnRecvC2CTextMessage (string? msgID, V2TIMUserFullInfo? sender, string? text) =>
+				Heard.Add ($"{msgID} {sender!.UserID} {sender.NickName} to me: {text}");
 		}
 
 		static string GroupWithBob (V2TIMManager im)
@@ -54,10 +56,11 @@ namespace BackEnd.Tests.Messaging {
 			im.AddSimpleMsgListener (listener);
 			var textID = World.SendGroupMessage ("bob", groupID, "hi alice");
 			var customID = World.SendGroupCustomMessage ("bob", groupID, Encoding.UTF8.GetBytes ("ping"));
+			var privateID = World.SendMessage ("bob", "alice", "just you");
 			im.SendGroupTextMessage ("my own", groupID, 0, new ValueCallback ());
 			im.RemoveSimpleMsgListener (listener);
 			World.SendGroupMessage ("bob", groupID, "not heard");
-			Assert.Equal (new [] { textID + " bob Bob: hi alice", customID + " bob: ping" }, listener.Heard);
+			Assert.Equal (new [] { textID + " bob Bob: hi alice", customID + " bob: ping", privateID + " bob Bob to me: just you" }, listener.Heard);
 		}
 
 		[Fact]
