@@ -169,6 +169,64 @@ namespace Com.Tencent.Imsdk.Message {
 			}
 		}
 
+		static Delegate? cb_getReceiverUserID;
+#pragma warning disable 0169
+		static Delegate GetGetReceiverUserIDHandler ()
+		{
+			if (cb_getReceiverUserID == null)
+				cb_getReceiverUserID = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetReceiverUserID);
+			return cb_getReceiverUserID;
+		}
+
+		static IntPtr n_GetReceiverUserID (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.ReceiverUserID);
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_setReceiverUserID_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetReceiverUserID_Ljava_lang_String_Handler ()
+		{
+			if (cb_setReceiverUserID_Ljava_lang_String_ == null)
+				cb_setReceiverUserID_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetReceiverUserID_Ljava_lang_String_);
+			return cb_setReceiverUserID_Ljava_lang_String_;
+		}
+
+		static void n_SetReceiverUserID_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Imsdk.Message.Message> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+			__this.ReceiverUserID = value;
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.imsdk.message']/class[@name='Message']/method[@name='getReceiverUserID' and count(parameter)=0]"
+		public virtual unsafe string? ReceiverUserID {
+			[Register ("getReceiverUserID", "()Ljava/lang/String;", "GetGetReceiverUserIDHandler")]
+			get {
+				const string __id = "getReceiverUserID.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setReceiverUserID", "(Ljava/lang/String;)V", "GetSetReceiverUserID_Ljava_lang_String_Handler")]
+			set {
+				const string __id = "setReceiverUserID.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
 		static Delegate? cb_getMessageBaseElements;
 #pragma warning disable 0169
 		static Delegate GetGetMessageBaseElementsHandler ()

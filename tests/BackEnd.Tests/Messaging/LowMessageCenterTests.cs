@@ -58,7 +58,7 @@ namespace BackEnd.Tests.Messaging {
 		}
 
 		[Fact]
-		public void SendAndReadTheGroupHistory ()
+		public void SendAndReadTheGroupAndOneToOneHistory ()
 		{
 			var (mc, heard, group) = Start ();
 			var sent = new Done ();
@@ -70,6 +70,11 @@ namespace BackEnd.Tests.Messaging {
 			var bobSays = World.SendGroupMessage ("bob", group, "on my way");
 			Assert.Equal (new [] { $"new {bobSays} from bob" }, heard.Events);
 			Assert.Equal (new [] { bobSays, id }, History (mc, group, new MessageListGetOption { Count = 10, ToOlderMessage = true }));
+
+			var toBob = Send (mc, new Message { ReceiverUserID = "bob", MessageBaseElements = new [] { Place ("home") }.ToList<MessageBaseElement> () });
+			var c2c = new Done ();
+			mc.GetC2CHistoryMessageList ("bob", new MessageListGetOption { Count = 10 }, c2c);
+			Assert.Equal ((toBob, "bob"), c2c.List<Message> ().Select (m => (m.MsgID, m.ReceiverUserID)).Single ());
 		}
 
 		[Fact]
