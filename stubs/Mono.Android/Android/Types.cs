@@ -31,19 +31,57 @@ namespace Android.Graphics {
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	// Point, PointF and Rect keep their values in the Java object's fields, so what Java writes
+	// into them reads back here and the other way round.
 	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
 	public class Point : Java.Lang.Object {
+		static readonly XAPeerMembers _members = new XAPeerMembers ("android/graphics/Point", typeof (Point));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Point () { }
+
+		[Register ("x")]
+		public int X { get => _members.InstanceFields.GetInt32Value ("x.I", this); set => _members.InstanceFields.SetValue ("x.I", this, value); }
+
+		[Register ("y")]
+		public int Y { get => _members.InstanceFields.GetInt32Value ("y.I", this); set => _members.InstanceFields.SetValue ("y.I", this, value); }
 	}
 
 	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
 	public class PointF : Java.Lang.Object {
+		static readonly XAPeerMembers _members = new XAPeerMembers ("android/graphics/PointF", typeof (PointF));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public PointF () { }
+
+		[Register ("x")]
+		public float X { get => _members.InstanceFields.GetSingleValue ("x.F", this); set => _members.InstanceFields.SetValue ("x.F", this, value); }
+
+		[Register ("y")]
+		public float Y { get => _members.InstanceFields.GetSingleValue ("y.F", this); set => _members.InstanceFields.SetValue ("y.F", this, value); }
 	}
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw=true)]
 	public sealed class Rect : Java.Lang.Object {
+		static readonly XAPeerMembers _members = new XAPeerMembers ("android/graphics/Rect", typeof (Rect));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Rect () { }
+
+		[Register ("left")]
+		public int Left { get => _members.InstanceFields.GetInt32Value ("left.I", this); set => _members.InstanceFields.SetValue ("left.I", this, value); }
+
+		[Register ("top")]
+		public int Top { get => _members.InstanceFields.GetInt32Value ("top.I", this); set => _members.InstanceFields.SetValue ("top.I", this, value); }
+
+		[Register ("right")]
+		public int Right { get => _members.InstanceFields.GetInt32Value ("right.I", this); set => _members.InstanceFields.SetValue ("right.I", this, value); }
+
+		[Register ("bottom")]
+		public int Bottom { get => _members.InstanceFields.GetInt32Value ("bottom.I", this); set => _members.InstanceFields.SetValue ("bottom.I", this, value); }
 	}
 }
 
@@ -90,7 +128,18 @@ namespace Android.OS {
 namespace Android.Util {
 	[Register ("android/util/Pair", DoNotGenerateAcw=true)]
 	public class Pair : Java.Lang.Object {
+		static readonly XAPeerMembers _members = new XAPeerMembers ("android/util/Pair", typeof (Pair));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("first")]
+		public Java.Lang.Object? First =>
+			GetObject<Java.Lang.Object> (_members.InstanceFields.GetObjectValue ("first.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef);
+
+		[Register ("second")]
+		public Java.Lang.Object? Second =>
+			GetObject<Java.Lang.Object> (_members.InstanceFields.GetObjectValue ("second.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
 

@@ -41,5 +41,52 @@ namespace Com.Renlera.Amap.Mapcore {
 		/// decides who owns the reference.
 		/// </summary>
 		protected IPoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='IPoint']/field[@name='x']"
+		[Register ("x")]
+		public int X {
+			get {
+				const string __id = "x.I";
+
+				var __v = _members.InstanceFields.GetInt32Value (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "x.I";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='IPoint']/field[@name='y']"
+		[Register ("y")]
+		public int Y {
+			get {
+				const string __id = "y.I";
+
+				var __v = _members.InstanceFields.GetInt32Value (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "y.I";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.amap.mapcore']/class[@name='IPoint']/constructor[@name='IPoint' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe IPoint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
 	}
 }

@@ -40,5 +40,52 @@ namespace Com.Renlera.Base.Amap.Mapcore {
 		/// decides who owns the reference.
 		/// </summary>
 		protected FPoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.amap.mapcore']/class[@name='FPoint']/field[@name='x']"
+		[Register ("x")]
+		public float X {
+			get {
+				const string __id = "x.F";
+
+				var __v = _members.InstanceFields.GetSingleValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "x.F";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlera.base.amap.mapcore']/class[@name='FPoint']/field[@name='y']"
+		[Register ("y")]
+		public float Y {
+			get {
+				const string __id = "y.F";
+
+				var __v = _members.InstanceFields.GetSingleValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "y.F";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.amap.mapcore']/class[@name='FPoint']/constructor[@name='FPoint' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe FPoint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
 	}
 }
