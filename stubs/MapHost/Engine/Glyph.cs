@@ -44,7 +44,7 @@ namespace MapHost {
 		static float CharAdvance (string c, float size, int widthStyle) => (c [0] < 0x80 ? 0.6f : 1f) * size * widthStyle / 5f;
 
 		public static int Advance (string text, float size, int widthStyle) =>
-			(int) Math.Ceiling (Characters (text).Sum (c => CharAdvance (c, size, widthStyle)));
+			(int) Math.Ceiling (Math.Round (Characters (text).Sum (c => CharAdvance (c, size, widthStyle)), 3));
 
 		public static (int width, int height, byte[] buffer) Raster (string? text, JObject? style, float size, float stroke, bool sdf = false)
 		{
@@ -53,7 +53,7 @@ namespace MapHost {
 			int widthStyle = style == null ? 5 : (int) style.Call ("getWidth", "()I")!;
 			int margin = (int) Math.Ceiling (Math.Max (0, stroke)) + (sdf ? (int) Math.Ceiling (size / 8) : 0);
 			int width = Advance (text, size, widthStyle) + 2 * margin;
-			int height = (int) Math.Ceiling (size * 1.2f) + 2 * margin;
+			int height = (int) Math.Ceiling (Math.Round (size * 1.2f, 3)) + 2 * margin;
 			var buffer = new byte [width * height];
 			float x = margin;
 			int top = margin + (int) (size * 0.2f), bottom = margin + (int) (size * 1.0f);

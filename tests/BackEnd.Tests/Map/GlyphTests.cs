@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Com.Renlera.Base.AE.Gmap.Glyph;
+using MapHost;
 using Xunit;
 
 namespace BackEnd.Tests.Map {
@@ -34,6 +35,12 @@ namespace BackEnd.Tests.Map {
 			Assert.Equal (new [] { 700, 3, 1 }, new [] { style.Weight, style.Width, style.Slant });
 			var metrics = new FontMetrics (16f, 4f, 22f, 2f);
 			Assert.Equal (new [] { 16f, 4f, 22f, 2f }, new [] { metrics.FAscent, metrics.FDescent, metrics.FHeight, metrics.FLeading });
+
+			// A whole size stays whole: 'Wi' at 25 pixels is 2 x 15 wide and 30 high.
+			var wi = GlyphLoader.LoadPathRaster ("Wi", new FontStyle (), 25f, "sans", false, 0f)!;
+			Assert.Equal ((30, 30), (wi.BitmapWidth, wi.BitmapHeight));
+			var engine = Wrapped.Engine (Device.MapView ());
+			Assert.Equal (new byte [] { 15, 25, 15 }, engine.RequireCharsWidths (MapView.MainEngineId, new int [] { 'W', '地', 'i' }, 25, 0));
 			GlyphLoader.DestroyGlyphLoader (loader);
 		}
 
