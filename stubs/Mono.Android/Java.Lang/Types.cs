@@ -33,8 +33,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed class Float : Object {
 		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public float FloatValue () => Convert.ToSingle (Jvm.Vm.Get (Handle)!.Value);
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
