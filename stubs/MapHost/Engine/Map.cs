@@ -151,6 +151,7 @@ namespace MapHost {
 			foreach (var c in CrossOverlays.ToList ())
 				c.remove ();
 			CrossOverlays.Clear ();
+			Overlays.Clear ();
 		}
 
 		public void clear (bool keepMyLocation) => clear ();
