@@ -1,8 +1,8 @@
 // Stand-in for the device around the map SDK (the outside world; only the example and the tests
 // call this): its map views, which create the SDK's engine objects (the IAMap, the GLMapEngine
 // with its GLMapState, the location manager) and hand them to managed code; its location source;
-// its network; and the data servers the map loader fetches from. A map view also holds the
-// SDK-internal parts that the engine calls: its widgets (IAMapWidgetListener), the engine
+// its screen density; its network; and the data servers the map loader fetches from. A map view
+// also holds the SDK-internal parts that the engine calls: its widgets (IAMapWidgetListener), the engine
 // callback (IAMapEngineCallback), the info-window layout (IInfoWindowCalculate) and the point
 // overlay animator (IAnimation); a test may put its own implementation in their place.
 using System;
@@ -17,6 +17,9 @@ namespace MapHost {
 
 		// Whether the device has a network connection (the engine and the loader ask).
 		public static bool NetworkConnected { get; set; } = true;
+
+		// The screen's density: pixels per density-independent pixel.
+		public static float Density { get; set; } = 3f;
 
 		public static MapView MapView (int width = 1080, int height = 1920) => new MapView (width, height);
 

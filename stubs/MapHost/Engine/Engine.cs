@@ -68,6 +68,8 @@ namespace MapHost {
 				return false;
 			this.rootPath = rootPath;
 			instance = ++nextNative;
+			lock (hosts)
+				hosts [instance] = this;
 			return true;
 		}
 

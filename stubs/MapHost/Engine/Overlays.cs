@@ -5,10 +5,11 @@
 // and of com.renlera.base.ae.gmap.gloverlay: BaseMapOverlay, CrossVectorOverlay (takes the cross
 // data, reports the update to its update listener and, in image mode, the image it made of the
 // data to its image listener), GLOverlayBundle (the engine's list of map overlays and their
-// textures), GLOverlay (an engine overlay's settings), and com.renlera.base.amap.mapcore.
-// AMapNativeGlOverlayLayer (overlays kept by ID with their options; a render reports to the
-// native function-call listener whether info windows need a redraw and whether the map may run
-// at a low frame rate).
+// textures; sorted by priority; taps go to the topmost GL overlay of a kind that takes them),
+// GLOverlay (an engine overlay's settings, and its type from the GL overlay the engine made) and
+// its EAMapOverlayTpye enum, and com.renlera.base.amap.mapcore.AMapNativeGlOverlayLayer (overlays
+// kept by ID with their options; a render reports to the native function-call listener whether
+// info windows need a redraw and whether the map may run at a low frame rate).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -137,6 +138,13 @@ namespace MapHost {
 		public void iniGLOverlay () => initialized = true;
 		public void addItem (JObject? item) => items.Add (item);
 		public void resumeMarker (JObject? bitmap) { }
+
+		// Density-independent pixels on the device's screen (without a context, as given).
+		public int dipToPixel (JObject? context, int dip) => context == null ? dip : (int) (dip * Device.Density + 0.5f);
+
+		// A texture for the cross goes to the engine of its map.
+		public void addOverlayTexture (JObject? bitmap, int resId, int anchor) =>
+			(map as DeviceMapHost)?.View.Engine.addOverlayTexture (engineId, bitmap, resId, anchor);
 		public void setAttribute (JObject? attr) => attribute = attr;
 		public void setImageMode (bool on) => imageMode = on;
 		public void setGenerateCrossImageListener (JObject? l) => imageListener = l;
@@ -190,10 +198,16 @@ namespace MapHost {
 	public class GLOverlayBundleHost : JObject {
 		readonly List<JObject> overlays = new List<JObject> ();
 		readonly Dictionary<int, JObject> textures = new Dictionary<int, JObject> ();
+		readonly GLMapEngineHost? engine;
 		public int EngineId { get; }
 
 		public GLOverlayBundleHost () { }
-		public GLOverlayBundleHost (GLMapEngineHost engine, int engineId) => EngineId = engineId;
+
+		public GLOverlayBundleHost (GLMapEngineHost engine, int engineId)
+		{
+			this.engine = engine;
+			EngineId = engineId;
+		}
 
 		public void addOverlay (JObject? overlay)
 		{
@@ -221,6 +235,41 @@ namespace MapHost {
 		}
 
 		public void clearFocus () { }
+
+		// Drawing order: overlays set on top last, the others by priority (the last is on top).
+		public void sortOverlay ()
+		{
+			var sorted = overlays.OrderBy (o => o is GLOverlayHost g && g.OnTop)
+				.ThenBy (o => o is GLOverlayHost ? (int) o.Call ("getOverlayPriority", "()I")! : 0).ToList ();
+			overlays.Clear ();
+			overlays.AddRange (sorted);
+		}
+
+		// The code of the topmost GL overlay of the types that takes a tap at (x, y), or -1. The
+		// stand-in draws no geometry, so an overlay that shows at the state's zoom and takes clicks
+		// takes any tap within its engine's view.
+		long Hit (int x, int y, params EAMapOverlayTypeHost[] kinds)
+		{
+			if (engine == null || !engine.isEngineCreated (EngineId))
+				return -1;
+			var s = engine.Engine (EngineId);
+			var r = s.Rect ?? new [] { 0, 0, s.Width, s.Height };
+			if (x < r [0] || y < r [1] || x >= r [0] + r [2] || y >= r [1] + r [3])
+				return -1;
+			foreach (var o in Enumerable.Reverse (overlays)) {
+				if (o is GLOverlayHost g && g.Takes (s.State.Zoom) && kinds.Any (k => k.Ordinal == (int) g.Call ("getType", "()I")!))
+					return (int) g.Call ("getCode", "()I")!;
+			}
+			return -1;
+		}
+
+		public long checkSingleTapOnPoint (int x, int y) => Hit (x, y, EAMapOverlayTypeHost.AMAPOVERLAY_POINT);
+
+		public long checkSingleTapOnLine (int x, int y) =>
+			Hit (x, y, EAMapOverlayTypeHost.AMAPOVERLAY_POLYLINE, EAMapOverlayTypeHost.AMAPOVERLAY_ARROW, EAMapOverlayTypeHost.AMAPOVERLAY_ARC);
+
+		// Whether a point or line overlay takes the tap (the two further values are not used).
+		public bool onSingleTap (int x, int y, int a, int b) => checkSingleTapOnPoint (x, y) != -1 || checkSingleTapOnLine (x, y) != -1;
 
 		public bool addOverlayTextureItem (int resId, int textureId, float anchorX, float anchorY, int width, int height)
 		{
@@ -258,13 +307,34 @@ namespace MapHost {
 	[JavaClass ("com/renlera/base/ae/gmap/gloverlay/GLOverlay")]
 	public class GLOverlayHost : JObject {
 		static readonly Dictionary<long, GLOverlayHost> natives = new Dictionary<long, GLOverlayHost> ();
+		static readonly Dictionary<long, int> types = new Dictionary<long, int> ();
 		static long nextNative = 0xA000;
-		bool visible = true, clickable, onTop;
+		readonly List<JObject?> items = new List<JObject?> ();
+		JObject? map;
+		bool visible = true, clickable;
 		int priority, maxCountShown;
 		float minLevel = GLMapStateHost.MinZoom, maxLevel = GLMapStateHost.MaxZoom;
 
+		public bool OnTop { get; private set; }
+
+		// A GL overlay of the type (an EAMapOverlayTpye ordinal) that the engine makes: its pointer.
+		public static long Make (int engineId, int type)
+		{
+			lock (natives) {
+				types [++nextNative] = type;
+				return nextNative;
+			}
+		}
+
+		public static void Unmake (long native)
+		{
+			lock (natives)
+				types.Remove (native);
+		}
+
 		public void ctor (int engineId, JObject? map, int code)
 		{
+			this.map = map;
 			Fields ["mEngineID"] = engineId;
 			Fields ["mCode"] = code;
 			lock (natives) {
@@ -282,13 +352,42 @@ namespace MapHost {
 		public int getOverlayPriority () => priority;
 		public void setOverlayPriority (int p) => priority = p;
 		public void setOverlayItemPriority (int p) => Fields ["mItemPriority"] = p;
-		public void setOverlayOnTop (bool on) => onTop = on;
+		public void setOverlayOnTop (bool on) => OnTop = on;
 		public void useNightStyle (bool on) => Fields ["isNightStyle"] = on;
 		public void setMaxCountShown (int n) => maxCountShown = n;
 		public void clearFocus () { }
 
 		public void setMinDisplayLevel (float level) => minLevel = level;
 		public void setMaxDisplayLevel (float level) => maxLevel = level;
+
+		// Whether the overlay shows at the zoom and takes clicks.
+		public bool Takes (float zoom) =>
+			(bool) Call ("isVisible", "()Z")! && (bool) Call ("isClickable", "()Z")! && zoom >= minLevel && zoom <= maxLevel;
+
+		// Its type: that of the GL overlay the engine made at its native instance (-1: none); the
+		// engine makes overlays of a type only, so the kind within the type is the first (0).
+		public int getType ()
+		{
+			lock (natives)
+				return types.TryGetValue (getNativeInstatnce (), out var t) ? t : -1;
+		}
+
+		public int getSubType () => getType () < 0 ? -1 : 0;
+
+		// Its items: only the engine adds them (no bound call does).
+		public int getSize () => items.Count;
+		public void removeAll () => items.Clear ();
+
+		public void removeItem (int index)
+		{
+			if (index >= 0 && index < items.Count)
+				items.RemoveAt (index);
+		}
+
+		// Whether the overlay bundle of its engine holds it.
+		public bool getIsInBundle () =>
+			map is DeviceMapHost m && m.View.Engine.getOverlayBundle (Get<int> ("mEngineID")) is JObject bundle
+				&& (bool) bundle.Call ("cotainsOverlay", "(Lcom/renlera/base/ae/gmap/gloverlay/BaseMapOverlay;)Z", this)!;
 
 		public static void nativeSetVisible (long native, bool on)
 		{
@@ -297,6 +396,41 @@ namespace MapHost {
 					o.visible = on;
 			}
 		}
+	}
+
+	// The overlay types, in the order the binding declares them (their ordinals).
+	[JavaClass ("com/renlera/base/ae/gmap/gloverlay/GLOverlay$EAMapOverlayTpye", Super = "java/lang/Enum")]
+	public class EAMapOverlayTypeHost : JObject {
+		static readonly List<EAMapOverlayTypeHost> all = new List<EAMapOverlayTypeHost> ();
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_ARC = Make ("AMAPOVERLAY_ARC");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_ARROW = Make ("AMAPOVERLAY_ARROW");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_GROUP = Make ("AMAPOVERLAY_GROUP");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_MODEL = Make ("AMAPOVERLAY_MODEL");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_PLANE = Make ("AMAPOVERLAY_PLANE");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_POINT = Make ("AMAPOVERLAY_POINT");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_POLYGON = Make ("AMAPOVERLAY_POLYGON");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_POLYLINE = Make ("AMAPOVERLAY_POLYLINE");
+		public static readonly EAMapOverlayTypeHost AMAPOVERLAY_VECTOR = Make ("AMAPOVERLAY_VECTOR");
+
+		public string Name { get; private set; } = "";
+		public int Ordinal { get; private set; }
+
+		static EAMapOverlayTypeHost Make (string name)
+		{
+			var e = Vm.Add (new EAMapOverlayTypeHost { Name = name, Ordinal = all.Count });
+			all.Add (e);
+			return e;
+		}
+
+		public static JObject?[] values () => all.ToArray<JObject?> ();
+
+		public static JObject valueOf (string? name) =>
+			all.FirstOrDefault (e => e.Name == (name ?? throw Vm.Error ("java/lang/NullPointerException", "Name is null")))
+				?? throw Vm.Error ("java/lang/IllegalArgumentException", "No enum constant com.renlera.base.ae.gmap.gloverlay.GLOverlay.EAMapOverlayTpye." + name);
+
+		public string name () => Name;
+		public int ordinal () => Ordinal;
+		public override string toString () => Name;
 	}
 
 	[JavaClass ("com/renlera/base/amap/mapcore/AMapNativeGlOverlayLayer", Super = "com/renlera/base/amap/mapcore/NativeBase")]
