@@ -1,5 +1,5 @@
-// Stand-in for the Java side of the overlays: com.amap.api.maps.model.BaseOverlay (its name),
-// Marker (the point overlay IAMap.addMarker makes from the marker options; its values read back
+// Stand-in for the Java side of the overlays: com.amap.api.maps.model.BaseOverlay (its name; its
+// method1/method2 read and set Field1/Field2), Marker (the point overlay IAMap.addMarker makes from the marker options; its values read back
 // as set; showing its info window and starting its animation go to the map view's info-window
 // layout and point animator), CrossOverlay (which hands every call to its cross vector overlay),
 // and of com.renlera.base.ae.gmap.gloverlay: BaseMapOverlay, CrossVectorOverlay (takes the cross
@@ -20,6 +20,17 @@ namespace MapHost {
 	[JavaClass ("com/amap/api/maps/model/BaseOverlay")]
 	public class BaseOverlayHost : JObject {
 		public void ctor (string? name) => Set ("overlayName", name);
+
+		// The accessors of Field1 and Field2: given values, the field takes the first; the field's value comes back.
+		public JObject? method1 (JObject?[]? values) => Access ("Field1", values);
+		public JObject? method2 (JObject?[]? values) => Access ("Field2", values);
+
+		JObject? Access (string field, JObject?[]? values)
+		{
+			if (values is { Length: > 0 })
+				Fields [field] = values [0];
+			return Get<JObject> (field);
+		}
 	}
 
 	[JavaClass ("com/amap/api/maps/model/Marker", Super = "com/amap/api/maps/model/BasePointOverlay")]
