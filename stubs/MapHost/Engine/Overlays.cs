@@ -446,6 +446,7 @@ namespace MapHost {
 
 	[JavaClass ("com/renlera/base/amap/mapcore/AMapNativeGlOverlayLayer", Super = "com/renlera/base/amap/mapcore/NativeBase")]
 	public class NativeGlOverlayLayerHost : JObject {
+		public const int DefaultMaxParticles = 100;
 		static long nextNative = 0xB000;
 		readonly List<(string id, JObject? options)> overlays = new List<(string, JObject?)> ();
 		JObject? listener;
@@ -494,6 +495,17 @@ namespace MapHost {
 		}
 
 		public void removeOverlay (string? id) => changed |= overlays.RemoveAll (o => o.id == id) > 0;
+
+		// The particles a particle overlay keeps alive: its options' maximum (100 when not set);
+		// none for another overlay or an unknown ID.
+		public int getCurrentParticleNum (string? id)
+		{
+			int i = Index (id);
+			var options = i < 0 ? null : overlays [i].options;
+			if (options == null || !Vm.IsAssignable (options.ClassName, "com/amap/api/maps/model/particle/ParticleOverlayOptions"))
+				return 0;
+			return options.Fields.TryGetValue ("maxParticles", out var n) && n != null ? Convert.ToInt32 (n) : DefaultMaxParticles;
+		}
 
 		// The overlays named, or all of them when none is named.
 		public void clear (JObject?[]? ids)
