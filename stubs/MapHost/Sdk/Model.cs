@@ -119,12 +119,15 @@ namespace MapHost {
 		public JObject?[] newArray (int size) => Parcels.NewArray (size);
 	}
 
-	// The options classes: values in fields (getX/isX answer from them), update flags set by the
-	// builder calls that change points or icons, and cleared by resetUpdateFlags.
+	// The options classes (BaseOptions): values in fields (getX/isX answer from them), update flags
+	// set by the builder calls that change points or icons, and cleared by resetUpdateFlags.
+	[JavaClass ("com/amap/api/maps/model/BaseOptions")]
 	public abstract class OptionsHost : JData {
 		protected OptionsHost (string flagsClass) => Fields ["updateFlags"] = Vm.New (flagsClass);
 
 		JObject UpdateFlags => (JObject) Fields ["updateFlags"]!;
+
+		public JObject getUpdateFlags () => UpdateFlags;
 
 		protected void Flag (string name) => UpdateFlags.Fields [name] = true;
 
