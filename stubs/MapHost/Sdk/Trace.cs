@@ -2,8 +2,11 @@
 // server. queryProcessedTrace turns the points given (in any of the client's coordinate types)
 // into GCJ-02 points, reports them as processing and then finished with the distance along
 // them; startTrace collects the locations the device delivers (DeliverLocation, the outside
-// world) and reports each time the located and the corrected points. The client starts only
-// once the privacy dialog was shown and agreed to (MapsInitializer.updatePrivacyShow/Agree).
+// world) and reports the located and the corrected points: it takes a fix once the location
+// interval has passed since the last one it took, and reports once the trace status interval has
+// passed since its last report (both in milliseconds of the fixes' times, 2 s at first). The
+// client starts only once the privacy dialog was shown and agreed to (MapsInitializer.
+// updatePrivacyShow/Agree).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,12 +19,15 @@ namespace MapHost {
 		public const string TraceSuccess = "纠偏成功";
 		public const string MinGraspPointError = "轨迹点太少或距离太近,轨迹纠偏失败";
 		public const string UnknownCoordinateType = "unknown coordinate type";
+		public const long DefaultInterval = 2000;
 
 		static LBSTraceClientHost? instance;
 		static readonly List<LBSTraceClientHost> tracing = new List<LBSTraceClientHost> ();
 
 		JObject? statusListener;
 		readonly List<TraceLocationData> located = new List<TraceLocationData> ();
+		long locationInterval = DefaultInterval, statusInterval = DefaultInterval;
+		long? lastReport;
 
 		static void CheckPrivacy ()
 		{
@@ -61,6 +67,7 @@ namespace MapHost {
 			lock (tracing) {
 				statusListener = listener;
 				located.Clear ();
+				lastReport = null;
 				if (!tracing.Contains (this))
 					tracing.Add (this);
 			}
@@ -74,6 +81,9 @@ namespace MapHost {
 			}
 		}
 
+		public void setLocationInterval (long ms) => locationInterval = ms;
+		public void setTraceStatusInterval (int ms) => statusInterval = ms;
+
 		public void destroy ()
 		{
 			stopTrace ();
@@ -83,16 +93,22 @@ namespace MapHost {
 			}
 		}
 
-		// The device (Device.DeliverLocation) gets a GPS fix (WGS-84); every tracing client reports it.
+		// The device (Device.DeliverLocation) gets a GPS fix (WGS-84); every tracing client takes and
+		// reports it as its intervals allow.
 		internal static void DeliverLocation (double latitude, double longitude, float speed, float bearing, long timeMillis)
 		{
 			List<LBSTraceClientHost> clients;
 			lock (tracing)
 				clients = tracing.ToList ();
 			foreach (var c in clients) {
+				if (c.located.Count > 0 && timeMillis - c.located [^1].Time < c.locationInterval)
+					continue;
 				var l = Vm.Add (new TraceLocationData ());
 				l.ctor (latitude, longitude, speed, bearing, timeMillis);
 				c.located.Add (l);
+				if (c.lastReport is long last && timeMillis - last < c.statusInterval)
+					continue;
+				c.lastReport = timeMillis;
 				var corrected = c.located.Select (x => ToAmap (x, TypeGps));
 				c.statusListener?.Call ("onTraceStatus", "(Ljava/util/List;Ljava/util/List;Ljava/lang/String;)V",
 					Vm.NewList (c.located), Vm.NewList (corrected), c.located.Count < 2 ? MinGraspPointError : TraceSuccess);

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
+using Android.Runtime;
 using Com.Amap.Api.Maps;
 using Com.Amap.Api.Maps.Model;
 using Com.Amap.Api.Trace;
@@ -87,6 +89,15 @@ namespace BackEnd.Tests.Map {
 			Assert.Single (events);
 			Assert.Equal (39.903, events [0].P0 [0].Latitude);
 			Assert.NotEqual (39.903, events [0].P1 [0].Latitude);
+
+			// With a 10 s status interval, fixes 5 s apart are reported every other one.
+			Java.Lang.Object.GetObject<ILBSTraceBase> (client.Handle, JniHandleOwnership.DoNotTransfer)!.SetTraceStatusInterval (10_000);
+			listener.Calls.Clear ();
+			client.StartTrace (listener);
+			for (int i = 0; i < 3; i++)
+				Device.DeliverLocation (39.905 + i * 0.001, 116.400, 3f, 0f, 1_700_000_030_000 + i * 5_000);
+			client.StopTrace ();
+			Assert.Equal (new [] { 1, 3 }, listener.Calls.Select (c => c.located));
 		}
 
 		[Fact]
