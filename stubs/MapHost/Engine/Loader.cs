@@ -2,10 +2,13 @@
 // AMapLoader (doRequest fetches the request's URL from the device's servers and reports the data
 // (onDownload, then onFinish), a failure (onException) or, once cancelled, onStop; these Java
 // methods hand the report on to the engine's data task, and a caller's subclass hears them
-// first), com.renlera.base.ae.gmap.bean.InitStorageParam (the storage settings, one shared
-// instance that obtain gives and Holder.initPath points at a folder), TileProviderInner (the
-// terrain tile provider the engine asks for tiles) and com.amap.api.maps.model.Tile.
+// first; a request's query carries the caller's parameters, the request type, the stored API
+// key and the device's ID), com.renlera.base.ae.gmap.bean.InitStorageParam (the storage
+// settings, one shared instance that obtain gives and Holder.initPath points at a folder),
+// TileProviderInner (the terrain tile provider the engine asks for tiles) and
+// com.amap.api.maps.model.Tile.
 using System;
+using System.Linq;
 using System.Text;
 using Jvm;
 
@@ -72,6 +75,19 @@ namespace MapHost {
 		public void onFinish () => engine?.finishDownLoad (engineId, Handler);
 		public void onStop () => engine?.netStop (engineId, Handler, 0);
 		public void onException (JObject? e) => engine?.netError (engineId, Handler, request?.Get<int> ("nRequestType") ?? 0, -1);
+
+		public string getDeviceId (JObject? context) => MapsInitializerHost.getDeviceId (context);
+
+		// The query of a request: the caller's parameters (their values URL-encoded when asked), the
+		// request type, the stored API key and the device's ID.
+		public string getRequestParams (string? parameters, bool encode, int type)
+		{
+			var given = (parameters ?? "").Split ('&', StringSplitOptions.RemoveEmptyEntries).Select (p => {
+				int eq = p.IndexOf ('=');
+				return !encode || eq < 0 ? p : p.Substring (0, eq + 1) + Uri.EscapeDataString (p.Substring (eq + 1));
+			});
+			return string.Join ("&", given.Append ("type=" + type).Append ("key=" + MapsInitializerHost.ApiKey).Append ("diu=" + getDeviceId (null)));
+		}
 	}
 
 	[JavaClass ("com/renlera/base/ae/gmap/bean/InitStorageParam")]
