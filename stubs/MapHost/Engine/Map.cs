@@ -227,6 +227,7 @@ namespace MapHost {
 
 	[JavaClass ("com/renlera/base/amap/mapcore/message/ScaleGestureMapMessage", Super = "com/renlera/base/amap/mapcore/message/AbstractGestureMapMessage")]
 	public class ScaleGestureMapMessageHost : JObject {
+		public const int TypeScale = 1;
 		const int PoolSize = 16;
 		static readonly Stack<ScaleGestureMapMessageHost> pool = new Stack<ScaleGestureMapMessageHost> ();
 		int gestureState;
@@ -255,6 +256,9 @@ namespace MapHost {
 					pool.Push (this);
 			}
 		}
+
+		// The kind of gesture message this class is.
+		public int getType () => TypeScale;
 
 		public static void destory ()
 		{
