@@ -121,7 +121,7 @@ namespace MapHost {
 			addOverlayTexture (engineId, property?.Get<JObject> ("mBitmap"), property?.Get<int> ("mId") ?? 0, property?.Get<int> ("mAnchor") ?? 0);
 
 		// GL overlays: a pointer made for an overlay of the type.
-		public long createOverlay (int engineId, int type) => GLOverlayHost.Make (Engine (engineId).Id, type);
+		public long createOverlay (int engineId, int type) => Engine (engineId) == null ? 0 : GLOverlayHost.Make (type);
 		public static long nativeCreateOverlay (int engineId, long native, int type) => Host (native).createOverlay (engineId, type);
 		public static void destroyOverlay (int engineId, long overlay) => GLOverlayHost.Unmake (overlay);
 		public static void nativeDestroyOverlay (int engineId, long overlay) => destroyOverlay (engineId, overlay);

@@ -1,5 +1,6 @@
 // Stand-in for the Java side of the overlays: com.amap.api.maps.model.BaseOverlay (its name; its
-// method1/method2 read and set Field1/Field2), Marker (the point overlay IAMap.addMarker makes from the marker options; its values read back
+// method1/method2 read and set Field1/Field2), Marker (the point overlay IAMap.addMarker makes
+// from the marker options; its values read back
 // as set; showing its info window and starting its animation go to the map view's info-window
 // layout and point animator), CrossOverlay (which hands every call to its cross vector overlay),
 // and of com.renlera.base.ae.gmap.gloverlay: BaseMapOverlay, CrossVectorOverlay (takes the cross
@@ -21,7 +22,8 @@ namespace MapHost {
 	public class BaseOverlayHost : JObject {
 		public void ctor (string? name) => Set ("overlayName", name);
 
-		// The accessors of Field1 and Field2: given values, the field takes the first; the field's value comes back.
+		// The accessors of Field1 and Field2: given values, the field takes the first; the field's
+		// value comes back.
 		public JObject? method1 (JObject?[]? values) => Access ("Field1", values);
 		public JObject? method2 (JObject?[]? values) => Access ("Field2", values);
 
@@ -156,6 +158,7 @@ namespace MapHost {
 		// A texture for the cross goes to the engine of its map.
 		public void addOverlayTexture (JObject? bitmap, int resId, int anchor) =>
 			(map as DeviceMapHost)?.View.Engine.addOverlayTexture (engineId, bitmap, resId, anchor);
+
 		public void setAttribute (JObject? attr) => attribute = attr;
 		public void setImageMode (bool on) => imageMode = on;
 		public void setGenerateCrossImageListener (JObject? l) => imageListener = l;
@@ -329,7 +332,7 @@ namespace MapHost {
 		public bool OnTop { get; private set; }
 
 		// A GL overlay of the type (an EAMapOverlayTpye ordinal) that the engine makes: its pointer.
-		public static long Make (int engineId, int type)
+		public static long Make (int type)
 		{
 			lock (natives) {
 				types [++nextNative] = type;
@@ -385,7 +388,7 @@ namespace MapHost {
 
 		public int getSubType () => getType () < 0 ? -1 : 0;
 
-		// Its items: only the engine adds them (no bound call does).
+		// Its items: only native engine code would add them (no bound call does).
 		public int getSize () => items.Count;
 		public void removeAll () => items.Clear ();
 
