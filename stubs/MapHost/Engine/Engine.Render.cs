@@ -120,8 +120,8 @@ namespace MapHost {
 		public void addOverlayTexture (int engineId, JObject? property) =>
 			addOverlayTexture (engineId, property?.Get<JObject> ("mBitmap"), property?.Get<int> ("mId") ?? 0, property?.Get<int> ("mAnchor") ?? 0);
 
-		// GL overlays: a pointer made for an overlay of the type.
-		public long createOverlay (int engineId, int type) => Engine (engineId) == null ? 0 : GLOverlayHost.Make (type);
+		// GL overlays: a pointer made for an overlay of the type (0 without the engine).
+		public long createOverlay (int engineId, int type) => isEngineCreated (engineId) ? GLOverlayHost.Make (type) : 0;
 		public static long nativeCreateOverlay (int engineId, long native, int type) => Host (native).createOverlay (engineId, type);
 		public static void destroyOverlay (int engineId, long overlay) => GLOverlayHost.Unmake (overlay);
 		public static void nativeDestroyOverlay (int engineId, long overlay) => destroyOverlay (engineId, overlay);
