@@ -1,8 +1,8 @@
 // Stand-in for the renderer, surface, frame, screenshot, custom style and cache calls of the map
 // behind com.renlera.amap.mapcore.interfaces.IAMap: no renderer is rebuilt. Settings are kept by
 // name; a frame is drawn only while the surface exists; a screenshot is a blank bitmap of the
-// view's size, handed to the listener; removing the cache clears the engine's and tells the
-// listener; queued events are kept (no GL thread runs them); a map state is kept on the world.
+// view's size; removing the cache clears the engine's; the listeners of both are kept; queued
+// events are kept (no GL thread runs them); a map state is kept on the world.
 using System.Collections.Generic;
 using System.Globalization;
 using Jvm;
@@ -87,18 +87,17 @@ namespace MapHost {
 		// Screenshots: a blank bitmap of the view; its status says whether the map was drawn yet.
 		JObject ScreenShot () => Engine.getScreenShot (0, (int) State.Native, view.Width, view.Height, 0);
 
+		// The listeners' interfaces bind no method, so the map keeps them and the shot it made.
 		public void getMapScreenShot (JObject? listener)
 		{
-			var shot = ScreenShot ();
-			listener?.Call ("onMapScreenShot", "(Landroid/graphics/Bitmap;)V", shot);
-			listener?.Call ("onMapScreenShot", "(Landroid/graphics/Bitmap;I)V", shot, Engine.Engine (view.EngineId).Drawn != null ? 1 : 0);
+			Set ("ScreenShot", listener);
+			Keep ("screenShot", ScreenShot ());
 		}
 
 		public void getMapPrintScreen (JObject? listener)
 		{
-			var drawable = Vm.New ("android/graphics/drawable/BitmapDrawable");
-			drawable.Fields ["bitmap"] = ScreenShot ();
-			listener?.Call ("onMapPrint", "(Landroid/graphics/drawable/Drawable;)V", drawable);
+			Set ("PrintScreen", listener);
+			Keep ("screenShot", ScreenShot ());
 		}
 
 		// The cache: the engine drops its loaded tiles.
@@ -106,8 +105,8 @@ namespace MapHost {
 
 		public void removecache (JObject? listener)
 		{
+			Set ("CacheRemove", listener);
 			removecache ();
-			listener?.Call ("onRemoveCacheFinish", "(Z)V", true);
 		}
 
 		public void reloadMap ()

@@ -4,7 +4,7 @@
 // them; startTrace collects the locations the device delivers (DeliverLocation, the outside
 // world) and reports the located and the corrected points: it takes a fix once the location
 // interval has passed since the last one it took, and reports once the trace status interval has
-// passed since its last report (both in milliseconds of the fixes' times, 2 s at first). The
+// passed since its last report (both in milliseconds of the fixes' times; at first every fix). The
 // client starts only once the privacy dialog was shown and agreed to (MapsInitializer.
 // updatePrivacyShow/Agree).
 using System;
@@ -19,7 +19,7 @@ namespace MapHost {
 		public const string TraceSuccess = "纠偏成功";
 		public const string MinGraspPointError = "轨迹点太少或距离太近,轨迹纠偏失败";
 		public const string UnknownCoordinateType = "unknown coordinate type";
-		public const long DefaultInterval = 2000;
+		public const long DefaultInterval = 0;
 
 		static LBSTraceClientHost? instance;
 		static readonly List<LBSTraceClientHost> tracing = new List<LBSTraceClientHost> ();
