@@ -14,8 +14,6 @@ namespace MapHost {
 		JObject? uiSettings, viewObject;
 		bool surface;
 
-		public IReadOnlyDictionary<string, object?> Settings => settings;
-
 		void Keep (string name, object? value) => settings [name] = value;
 
 		public void accelerateNetworkInChinese (bool on) => Keep ("accelerateNetworkInChinese", on);

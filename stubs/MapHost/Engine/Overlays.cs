@@ -442,8 +442,6 @@ namespace MapHost {
 			all.FirstOrDefault (e => e.Name == (name ?? throw Vm.Error ("java/lang/NullPointerException", "Name is null")))
 				?? throw Vm.Error ("java/lang/IllegalArgumentException", "No enum constant com.renlera.base.ae.gmap.gloverlay.GLOverlay.EAMapOverlayTpye." + name);
 
-		public string name () => Name;
-		public int ordinal () => Ordinal;
 		public override string toString () => Name;
 	}
 
