@@ -235,13 +235,16 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorBuildingActivity_IarrayB, __args);
-			// After the Java method returns, its writes are copied back into the caller's managed
-			// array, and only then is the local reference released; swapping these two steps would
-			// read from a freed reference.
-			if (p1 is not null) {
-				JNIEnv.CopyArray (native_p1, p1);
-				JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorBuildingActivity_IarrayB, __args);
+			} finally {
+				// After the Java method returns or throws, its writes are copied back into the caller's
+				// managed array, and only then is the local reference released; swapping these two
+				// steps would read from a freed reference.
+				if (p1 is not null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
 			}
 		}
 
