@@ -410,13 +410,16 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_getLatLngRect_arrayLcom_renlera_amap_mapcore_DPoint_, __args);
-			// Results are copied back into the caller's array only when one was passed. The local
-			// reference is released after the copy, because reading from it after deletion would
-			// fail.
-			if (p0 != null) {
-				JNIEnv.CopyArray<global::Com.Renlera.Amap.Mapcore.DPoint> (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_getLatLngRect_arrayLcom_renlera_amap_mapcore_DPoint_, __args);
+			} finally {
+				// Results are copied back into the caller's array only when one was passed. The local
+				// reference is released after the copy, because reading from it after deletion would
+				// fail.
+				if (p0 != null) {
+					JNIEnv.CopyArray<global::Com.Renlera.Amap.Mapcore.DPoint> (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 

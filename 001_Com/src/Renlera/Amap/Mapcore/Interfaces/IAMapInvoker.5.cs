@@ -478,10 +478,13 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficStyleWithTextureData_arrayB, __args);
-			if (p0 is not null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficStyleWithTextureData_arrayB, __args);
+			} finally {
+				if (p0 is not null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 	}

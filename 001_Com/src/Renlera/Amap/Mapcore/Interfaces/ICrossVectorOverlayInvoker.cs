@@ -138,12 +138,14 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			int __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setData_arrayB, __args);
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setData_arrayB, __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_setGenerateCrossImageListener_Lcom_amap_api_maps_model_CrossOverlay_GenerateCrossImageListener_;
