@@ -1,4 +1,4 @@
-// M9 group manager: GroupManager.Instance on the same service as V2TIMManager; groups, members,
+// Group manager: GroupManager.Instance on the same service as V2TIMManager; groups, members,
 // attributes, join applications, topics, and the GroupListener hearing the changes.
 using System.Collections.Generic;
 using System.Linq;

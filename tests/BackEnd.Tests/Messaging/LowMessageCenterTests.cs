@@ -1,4 +1,4 @@
-// M7 message center: MessageCenter.Instance on the same service as V2TIMManager; sending messages
+// Message center: MessageCenter.Instance on the same service as V2TIMManager; sending messages
 // made of elements, history pages, finding, revoking, modifying, local messages, read receipts,
 // local custom values, file downloads and merged messages; the MessageListener hears new, revoked
 // and read messages.

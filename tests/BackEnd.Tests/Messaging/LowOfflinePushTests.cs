@@ -1,4 +1,4 @@
-// M10 offline push: the config set is the one read back; with a device token, messages that come
+// Offline push: the config set is the one read back; with a device token, messages that come
 // while the app is in the background are pushed to the device and counted on its badge.
 using Com.Tencent.Imsdk.OfflinePush;
 using ImHost;

@@ -1,4 +1,4 @@
-// M8 relationship manager: RelationshipManager.Instance on the same service as V2TIMManager;
+// Relationship manager: RelationshipManager.Instance on the same service as V2TIMManager;
 // friends, blacklist, friend groups, applications, profiles, statuses and receive options, and the
 // FriendshipListener hearing the changes.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// M11 utilities: SystemUtil (build facts, library load, paths, versions, usage figures), JNIUtils
+// Utilities: SystemUtil (build facts, library load, paths, versions, usage figures), JNIUtils
 // (class loader, selective registration) and JavaExceptionReporter.
 using System;
 using Android.Runtime;

@@ -1,4 +1,4 @@
-// M3 friends: friend list, friend infos, blacklist, friend groups and applications through the
+// Friends: friend list, friend infos, blacklist, friend groups and applications through the
 // friendship manager that V2TIMManager hands out; the friendship listener hears the changes.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// M4 groups: the group shortcuts of V2TIMManager and the group manager it hands out (groups,
+// Groups: the group shortcuts of V2TIMManager and the group manager it hands out (groups,
 // members and roles, search, attributes, join applications, a community's topics); the
 // V2TIMGroupListener hears member and info changes.
 using System.Collections.Generic;

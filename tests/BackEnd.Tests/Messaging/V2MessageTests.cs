@@ -1,4 +1,4 @@
-// M5 simple messages: group text and custom messages sent through V2TIMManager, messages of other
+// Simple messages: group text and custom messages sent through V2TIMManager, messages of other
 // members and one-to-one messages heard by the simple message listener, and the experimental API.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// M2 profile and status: own profile and status, other users' profiles and statuses, subscriptions.
+// Profile and status: own profile and status, other users' profiles and statuses, subscriptions.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Tencent.Imsdk.V2;

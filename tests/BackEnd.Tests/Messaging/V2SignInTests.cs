@@ -1,4 +1,4 @@
-// M1 sign-in: starting the SDK, signing in and out through V2TIMManagerImpl.
+// Sign-in: starting the SDK, signing in and out through V2TIMManagerImpl.
 using System;
 using System.Collections.Generic;
 using Android.App;

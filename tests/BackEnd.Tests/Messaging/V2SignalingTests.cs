@@ -1,4 +1,4 @@
-// M6 signaling: invitations to a user and in a group, cancelled, accepted and rejected, the
+// Signaling: invitations to a user and in a group, cancelled, accepted and rejected, the
 // invitation a message carries, and an invitation learned elsewhere.
 using System.Collections.Generic;
 using Android.Runtime;
