@@ -74,10 +74,10 @@ namespace Com.Amap.Api.Maps {
 			// Java object creation is a three-step sequence: start, attach the handle, then
 			// finish. SetHandle must run between the two calls so the managed peer is registered
 			// before FinishCreateInstance runs the Java constructor "()V".
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// TransferLocalRef hands the new local reference to this object. The object then owns
 			// it and replaces it with its own reference, so the caller must not delete it.
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -66,8 +66,8 @@ namespace Com.Amap.Api.Maps.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null coordinate is passed to the Java constructor as a null reference.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/amap/api/maps/model/LatLng;)V", ((object) this).GetType (), __args);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/amap/api/maps/model/LatLng;)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/amap/api/maps/model/LatLng;)V", this, __args);
 			} finally {
 				// Keeps the coordinate wrapper alive until the Java constructor has read it.
