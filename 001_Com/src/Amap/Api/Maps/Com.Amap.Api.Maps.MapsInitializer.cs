@@ -108,16 +108,16 @@ namespace Com.Amap.Api.Maps {
 
 				// The managed string is copied into a new Java string before the field write, so
 				// later changes on the managed side do not affect the field.
-				IntPtr native__id = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 
 				try {
-					_members.StaticFields.SetValue (__id, new JniObjectReference (native__id));
+					_members.StaticFields.SetValue (__id, new JniObjectReference (native_value));
 				} finally {
 					// The Java string is a JNI local reference. Deleting it in finally frees its
 					// slot in the thread's limited local-reference table even when SetValue
 					// throws. Repeated calls from a long-running native-attached thread would
 					// otherwise exhaust that table.
-					JNIEnv.DeleteLocalRef (native__id);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -137,14 +137,14 @@ namespace Com.Amap.Api.Maps {
 			set {
 				const string __id = "sdcardDir.Ljava/lang/String;";
 			
-				IntPtr native__id = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 
 				try {
-					_members.StaticFields.SetValue (__id, new JniObjectReference (native__id));
+					_members.StaticFields.SetValue (__id, new JniObjectReference (native_value));
 				} finally {
 					// Same rule as the terrain path setter: the local reference is always
 					// released, whether the field write succeeds or throws.
-					JNIEnv.DeleteLocalRef (native__id);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			
 			}

@@ -495,11 +495,11 @@ namespace Com.Amap.Api.Maps.Model
         public virtual unsafe global::Com.Amap.Api.Maps.Model.GL3DModelOptions? InvokeSnippet(string? p0)
         {
             // Created before the try so that finally always has a reference to delete.
-            var p0_ = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(p0_);
+                __args[0] = new JniArgumentValue(native_p0);
                 return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModelOptions>(_members.InstanceMethods.InvokeVirtualObjectMethod("snippet.(Ljava/lang/String;)Lcom/amap/api/maps/model/GL3DModelOptions;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -507,7 +507,7 @@ namespace Com.Amap.Api.Maps.Model
                 // NewString made a local reference, and deleting it in finally frees it even when
                 // the Java call throws. Local reference slots are limited per native frame, so a
                 // long run of calls made without returning to Java could otherwise use them up.
-                JNIEnv.DeleteLocalRef(p0_);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -567,16 +567,16 @@ namespace Com.Amap.Api.Maps.Model
         [Register("title", "(Ljava/lang/String;)Lcom/amap/api/maps/model/GL3DModelOptions;", "GetInvokeTitle_Ljava_lang_String_Handler")]
         public virtual unsafe global::Com.Amap.Api.Maps.Model.GL3DModelOptions? InvokeTitle(string? p0)
         {
-            var p0_ = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(p0_);
+                __args[0] = new JniArgumentValue(native_p0);
                 return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModelOptions>(_members.InstanceMethods.InvokeVirtualObjectMethod("title.(Ljava/lang/String;)Lcom/amap/api/maps/model/GL3DModelOptions;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(p0_);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -603,16 +603,16 @@ namespace Com.Amap.Api.Maps.Model
         {
             // Same local reference handling as InvokeSnippet: create before the try, delete in
             // finally.
-            var p0_ = JNIEnv.NewString(p0);
+            var native_p0 = JNIEnv.NewString(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(p0_);
+                __args[0] = new JniArgumentValue(native_p0);
                 return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModelOptions>(_members.InstanceMethods.InvokeVirtualObjectMethod("vertexData.(Ljava/lang/String;)Lcom/amap/api/maps/model/GL3DModelOptions;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(p0_);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -641,23 +641,23 @@ namespace Com.Amap.Api.Maps.Model
         public virtual unsafe global::Com.Amap.Api.Maps.Model.GL3DModelOptions? VertexData(global::System.Collections.Generic.IList<global::Java.Lang.Float>? p0, global::System.Collections.Generic.IList<global::Java.Lang.Float>? p1)
         {
             // Each list becomes a Java list held by a local reference, which finally deletes.
-            var p0_ = global::Android.Runtime.JavaList<global::Java.Lang.Float>.ToLocalJniHandle(p0);
-            var p1_ = global::Android.Runtime.JavaList<global::Java.Lang.Float>.ToLocalJniHandle(p1);
+            var native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Float>.ToLocalJniHandle(p0);
+            var native_p1 = global::Android.Runtime.JavaList<global::Java.Lang.Float>.ToLocalJniHandle(p1);
             try
             {
                 // Two slots in the order of the signature, p0 first and p1 second. Swapping them
                 // would swap the two lists on the Java side.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(p0_);
-                __args[1] = new JniArgumentValue(p1_);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModelOptions>(_members.InstanceMethods.InvokeVirtualObjectMethod("vertexData.(Ljava/util/List;Ljava/util/List;)Lcom/amap/api/maps/model/GL3DModelOptions;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
                 // Both list references are released in finally so that a throwing call still frees
                 // them. The KeepAlive calls keep the managed lists reachable until this point.
-                JNIEnv.DeleteLocalRef(p0_);
-                JNIEnv.DeleteLocalRef(p1_);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p1);
                 global::System.GC.KeepAlive(p0);
                 global::System.GC.KeepAlive(p1);
             }
