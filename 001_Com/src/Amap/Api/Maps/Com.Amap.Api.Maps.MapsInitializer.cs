@@ -449,7 +449,7 @@ namespace Com.Amap.Api.Maps {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getDeviceId.(Landroid/content/Context;)Ljava/lang/String;", __args);
 				// Ownership of the result's local reference passes to GetString, which releases it
 				// after conversion.
@@ -467,7 +467,7 @@ namespace Com.Amap.Api.Maps {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("initialize.(Landroid/content/Context;)V", __args);
 			} finally {
 				// Same rule as GetDeviceId: the Context must stay alive until initialize returns.
@@ -552,7 +552,7 @@ namespace Com.Amap.Api.Maps {
 				// Two slots, indexed by their position in the Java signature. The Context comes
 				// first and the boolean second.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
 				_members.StaticMethods.InvokeVoidMethod ("updatePrivacyAgree.(Landroid/content/Context;Z)V", __args);
 			} finally {
@@ -568,7 +568,7 @@ namespace Com.Amap.Api.Maps {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				_members.StaticMethods.InvokeVoidMethod ("updatePrivacyShow.(Landroid/content/Context;ZZ)V", __args);
