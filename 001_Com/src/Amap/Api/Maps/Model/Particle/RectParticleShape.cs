@@ -103,7 +103,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		/// </summary>
 		[Android.Runtime.Register (".ctor", "(FFFFZ)V", "")]
 		public unsafe RectParticleShape (float p0, float p1, float p2, float p3, bool p4)
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a managed subclass's construction already made the Java
 			// object. Returning here keeps a second Java instance from being created.
@@ -243,7 +243,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		/// </summary>
 		[Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe RotationOverLife ()
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;
@@ -336,7 +336,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		/// </summary>
 		[Android.Runtime.Register (".ctor", "(FFF)V", "")]
 		public unsafe SinglePointParticleShape (float p0, float p1, float p2)
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;
@@ -361,7 +361,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		/// </summary>
 		[Android.Runtime.Register (".ctor", "(FFFZ)V", "")]
 		public unsafe SinglePointParticleShape (float p0, float p1, float p2, bool p3)
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;
@@ -567,7 +567,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 		/// </summary>
 		[Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe SizeOverLife ()
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;
@@ -786,7 +786,7 @@ namespace Com.Amap.Api.Maps.Model.Particle {
 
 		[Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe VelocityGenerate ()
-			: base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;
