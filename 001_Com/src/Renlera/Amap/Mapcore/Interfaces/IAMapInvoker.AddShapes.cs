@@ -38,7 +38,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				// lookup fails at first use.
 				if (id_getNativeEngineID == IntPtr.Zero)
 					id_getNativeEngineID = JNIEnv.GetMethodID (class_ref, "getNativeEngineID", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) (object) this).Handle, id_getNativeEngineID);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getNativeEngineID);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getNativeMapController == IntPtr.Zero)
 					id_getNativeMapController = JNIEnv.GetMethodID (class_ref, "getNativeMapController", "()J");
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) (object) this).Handle, id_getNativeMapController);
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getNativeMapController);
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getRenderMode == IntPtr.Zero)
 					id_getRenderMode = JNIEnv.GetMethodID (class_ref, "getRenderMode", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) (object) this).Handle, id_getRenderMode);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRenderMode);
 			}
 			set {
 				if (id_setRenderMode_I == IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				// The int is passed by value as a JNI jint. Java sees the same 32-bit value, and
 				// no range check is done on either side.
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (object) this).Handle, id_setRenderMode_I, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRenderMode_I, __args);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getSX == IntPtr.Zero)
 					id_getSX = JNIEnv.GetMethodID (class_ref, "getSX", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) (object) this).Handle, id_getSX);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSX);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getSY == IntPtr.Zero)
 					id_getSY = JNIEnv.GetMethodID (class_ref, "getSY", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) (object) this).Handle, id_getSY);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSY);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				// TransferLocalRef lets GetString free the local reference that CallObjectMethod
 				// returned once the text is copied out. A null Java string gives a null managed
 				// string.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_getSatelliteImageApprovalNumber), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSatelliteImageApprovalNumber), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getScalePerPixel == IntPtr.Zero)
 					id_getScalePerPixel = JNIEnv.GetMethodID (class_ref, "getScalePerPixel", "()F");
-				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) (object) this).Handle, id_getScalePerPixel);
+				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getScalePerPixel);
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getSkyHeight == IntPtr.Zero)
 					id_getSkyHeight = JNIEnv.GetMethodID (class_ref, "getSkyHeight", "()F");
-				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) (object) this).Handle, id_getSkyHeight);
+				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getSkyHeight);
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getTerrainApprovalNumber == IntPtr.Zero)
 					id_getTerrainApprovalNumber = JNIEnv.GetMethodID (class_ref, "getTerrainApprovalNumber", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_getTerrainApprovalNumber), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTerrainApprovalNumber), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_isTouchPoiEnable == IntPtr.Zero)
 					id_isTouchPoiEnable = JNIEnv.GetMethodID (class_ref, "isTouchPoiEnable", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) (object) this).Handle, id_isTouchPoiEnable);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isTouchPoiEnable);
 			}
 			set {
 				if (id_setTouchPoiEnable_Z == IntPtr.Zero)
@@ -302,7 +302,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				JValue* __args = stackalloc JValue [1];
 				// JValue(bool) encodes the flag as a JNI jboolean, one byte holding 0 or 1.
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (object) this).Handle, id_setTouchPoiEnable_Z, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTouchPoiEnable_Z, __args);
 			}
 		}
 
@@ -336,14 +336,14 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_isTrafficEnabled == IntPtr.Zero)
 					id_isTrafficEnabled = JNIEnv.GetMethodID (class_ref, "isTrafficEnabled", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) (object) this).Handle, id_isTrafficEnabled);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isTrafficEnabled);
 			}
 			set {
 				if (id_setTrafficEnabled_Z == IntPtr.Zero)
 					id_setTrafficEnabled_Z = JNIEnv.GetMethodID (class_ref, "setTrafficEnabled", "(Z)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (object) this).Handle, id_setTrafficEnabled_Z, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficEnabled_Z, __args);
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it. Without it every read of View would leak one local reference. A
 				// null Java result yields null.
-				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_getView), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getView), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getWorldVectorMapLanguage == IntPtr.Zero)
 					id_getWorldVectorMapLanguage = JNIEnv.GetMethodID (class_ref, "getWorldVectorMapLanguage", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_getWorldVectorMapLanguage), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getWorldVectorMapLanguage), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			get {
 				if (id_getWorldVectorMapStyle == IntPtr.Zero)
 					id_getWorldVectorMapStyle = JNIEnv.GetMethodID (class_ref, "getWorldVectorMapStyle", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_getWorldVectorMapStyle), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getWorldVectorMapStyle), JniHandleOwnership.TransferLocalRef);
 			}
 			// Assigning null sends a null Java string to setWorldVectorMapStyle.
 			set {
@@ -445,7 +445,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				IntPtr native_value = JNIEnv.NewString (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (object) this).Handle, id_setWorldVectorMapStyle_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setWorldVectorMapStyle_Ljava_lang_String_, __args);
 				// This runs only after CallVoidMethod has returned, because Java may read the
 				// string during the call. If the call throws, this line is skipped and the
 				// reference stays until the frame ends.
@@ -476,7 +476,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 				id_accelerateNetworkInChinese_Z = JNIEnv.GetMethodID (class_ref, "accelerateNetworkInChinese", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (object) this).Handle, id_accelerateNetworkInChinese_Z, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_accelerateNetworkInChinese_Z, __args);
 		}
 
 		static Delegate GetAddArc_Lcom_amap_api_maps_model_ArcOptions_Handler ()
@@ -506,7 +506,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			// The returned Arc reference is owned and released by the wrapper through
 			// TransferLocalRef. GetObject may return an already existing managed peer for the same
 			// Java object instead of a new one.
-			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Arc> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_addArc_Lcom_amap_api_maps_model_ArcOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Arc> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addArc_Lcom_amap_api_maps_model_ArcOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetAddBuildingOverlayHandler ()
@@ -530,7 +530,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 		{
 			if (id_addBuildingOverlay == IntPtr.Zero)
 				id_addBuildingOverlay = JNIEnv.GetMethodID (class_ref, "addBuildingOverlay", "()Lcom/amap/api/maps/model/BuildingOverlay;");
-			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.BuildingOverlay> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_addBuildingOverlay), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.BuildingOverlay> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addBuildingOverlay), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetAddCircle_Lcom_amap_api_maps_model_CircleOptions_Handler ()
@@ -554,7 +554,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			JValue* __args = stackalloc JValue [1];
 			// Like AddArc, a null options object reaches Java as null.
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Circle> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_addCircle_Lcom_amap_api_maps_model_CircleOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.Circle> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addCircle_Lcom_amap_api_maps_model_CircleOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetAddCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_Handler ()
@@ -579,7 +579,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			// The handle of p0 is read here, so p0 must not be disposed before this call. A
 			// disposed wrapper would pass a stale handle.
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.CrossOverlay> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_addCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.CrossOverlay> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addCrossVector_Lcom_amap_api_maps_model_CrossOverlayOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetAddGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_Handler ()
@@ -604,7 +604,7 @@ namespace Com.Renlera.Amap.Mapcore.Interfaces {
 			// The same null rule and ownership rule as the other add calls apply to the model
 			// options.
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) (object) this).Handle, id_addGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Maps.Model.GL3DModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addGLModel_Lcom_amap_api_maps_model_GL3DModelOptions_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
