@@ -138,7 +138,7 @@ namespace Com.Renlera.Base.AE.Gmap.Glyph {
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setText.(Ljava/lang/String;)[I", this, __args);
 				// The returned Java int array is copied into a managed int[]; null stays null.
-				return (int[]?) (object?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
+				return (int[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int));
 			} finally {
 				// Deleted in finally so the string reference is released when the Java call
 				// throws.
