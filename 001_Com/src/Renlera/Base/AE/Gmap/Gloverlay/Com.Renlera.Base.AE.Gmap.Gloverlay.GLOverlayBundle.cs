@@ -643,7 +643,7 @@ namespace Com.Renlera.Base.AE.Gmap.Gloverlay {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.renlera.base.ae.gmap.gloverlay']/class[@name='GLOverlayBundle.GLAmapFocusHits']/constructor[@name='GLOverlayBundle.GLAmapFocusHits' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public unsafe GLAmapFocusHits () : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe GLAmapFocusHits () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero handle means a subclass or the runtime already made the Java object,
 				// so a second one must not be created.
