@@ -56,17 +56,17 @@ namespace Com.Renlera.Base.AE.Gmap
             // NewString creates a local reference that nothing else owns, so the finally block
             // must delete it even when the Java call throws; otherwise repeated calls can fill the
             // JNI local reference table.
-            IntPtr intPtr = JNIEnv.NewString(code);
+            IntPtr native_code = JNIEnv.NewString(code);
             try {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
                 *ptr = new JniArgumentValue(instance);
                 ptr[1] = new JniArgumentValue(nativeLayerClass);
-                ptr[2] = new JniArgumentValue(intPtr);
+                ptr[2] = new JniArgumentValue(native_code);
                 GLMapEngine._members.StaticMethods.InvokeVoidMethod("nativeRemoveNativeOverlay.(IJLjava/lang/String;)V", ptr);
             } finally {
                 // Deleted only after the invoke returns, because the argument array still points
                 // at this handle while the Java method runs.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_code);
             }
         }
 
@@ -337,15 +337,15 @@ namespace Com.Renlera.Base.AE.Gmap
 
         [Register("initMapOpenLayer", "(Ljava/lang/String;)V", "GetInitMapOpenLayer_Ljava_lang_String_Handler")]
         public virtual unsafe void InitMapOpenLayer(string p0) {
-            IntPtr intPtr = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
+                *ptr = new JniArgumentValue(native_p0);
                 // The string is passed as a local reference created just above; a null p0 yields a
                 // zero handle, which Java receives as null.
                 GLMapEngine._members.InstanceMethods.InvokeVirtualVoidMethod("initMapOpenLayer.(Ljava/lang/String;)V", this, ptr);
             } finally {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 

@@ -222,17 +222,17 @@ namespace Com.Renlera.Base.Amap.Mapcore.Maploader {
 			const string __id = "getRequestParams.(Ljava/lang/String;ZI)Ljava/lang/String;";
 			// The local reference is created before the try block so that finally can always
 			// delete it. Repeated calls would otherwise fill the JNI local reference table.
-			var p0_ = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null p0 gives a zero handle, which Java sees as a null String.
-				__args [0] = new JniArgumentValue (p0_);
+				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
-				JNIEnv.DeleteLocalRef (p0_);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
