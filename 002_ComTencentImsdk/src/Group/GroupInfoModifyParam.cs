@@ -86,9 +86,9 @@ namespace Com.Tencent.Imsdk.Group {
 
 			// Passing the runtime type lets a managed subclass be created through its own Java
 			// class instead of the base class.
-			JniObjectReference __ctor = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// The new local reference is handed to this wrapper, which then owns it.
-			base.SetHandle (__ctor.Handle, JniHandleOwnership.TransferLocalRef);
+			base.SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
