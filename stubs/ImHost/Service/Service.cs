@@ -133,8 +133,7 @@ namespace ImHost {
 		public static List<Profile> GetProfiles (IEnumerable<string>? userIDs)
 		{
 			Me ();
-			var ids = NonEmpty (userIDs);
-			return ids.Where (IsKnown).Select (id => Accounts [id].Profile).ToList ();
+			return NonEmpty (userIDs).Where (IsKnown).Select (id => Accounts [id].Profile).ToList ();
 		}
 
 		// Replaces the fields of the actor's profile that the update sets (null = keep); SelfInfoUpdated.
@@ -189,8 +188,7 @@ namespace ImHost {
 		// The actor hears status changes of these users (empty list = invalid).
 		public static void Subscribe (string actor, IEnumerable<string>? userIDs)
 		{
-			var ids = NonEmpty (userIDs);
-			foreach (var id in ids)
+			foreach (var id in NonEmpty (userIDs))
 				Account (actor).Subscriptions.Add (id);
 		}
 

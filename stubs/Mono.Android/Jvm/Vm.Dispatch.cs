@@ -306,7 +306,6 @@ namespace Jvm {
 
 		static object? CallManaged (Delegate d, JObject o, string sig, object?[] args)
 		{
-			var ps = d.Method.GetParameters ();
 			var invoke = d.GetType ().GetMethod ("Invoke")!;
 			var ips = invoke.GetParameters ();
 			var a = new object? [ips.Length];

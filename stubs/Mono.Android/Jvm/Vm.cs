@@ -140,9 +140,8 @@ namespace Jvm {
 			if (o.Peer != null && wanted.IsInstanceOfType (o.Peer))
 				return o.Peer;
 			var type = PeerTypeFor (o.ClassName, wanted);
-			var peer = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
-			return peer;
 		}
 
 		// The most derived bound type of the object's class that fits, or its Invoker.
