@@ -262,11 +262,11 @@ namespace MapHost {
 				return;
 			}
 			var b = before.Value;
-			if (b.Item1 != now.Zoom)
+			if (b.zoom != now.Zoom)
 				w.Call ("invalidateZoomController", "(F)V", now.Zoom);
-			if (b.Item2 != now.Angle || b.Item3 != now.Tilt)
+			if (b.angle != now.Angle || b.tilt != now.Tilt)
 				w.Call ("invalidateCompassView", "()V");
-			if (b.Item1 != now.Zoom || b.Item4 != now.CenterX || b.Item5 != now.CenterY)
+			if (b.zoom != now.Zoom || b.x != now.CenterX || b.y != now.CenterY)
 				w.Call ("invalidateScaleView", "()V");
 		}
 
