@@ -363,7 +363,7 @@ namespace MapHost {
 		{
 			if (view.engineCallback != null)
 				return Ask ("requireCharsWidths", "(I[III)[B", engineId, codes, fontSize, style);
-			return (codes ?? Array.Empty<int> ()).Select (c => (byte) Math.Min (255, GlyphLoaderHost.Advance (char.ConvertFromUtf32 (c), fontSize, 5))).ToArray ();
+			return (codes ?? Array.Empty<int> ()).Select (c => (byte) Math.Min (byte.MaxValue, GlyphLoaderHost.Advance (char.ConvertFromUtf32 (c), fontSize, FontStyleHost.WidthNormal))).ToArray ();
 		}
 
 		// Switches and settings of an engine

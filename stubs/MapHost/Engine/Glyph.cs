@@ -41,7 +41,7 @@ namespace MapHost {
 
 		// A Latin character is 0.6 of the font size wide, any other a full size; the width style
 		// (1 to 9, 5 normal) widens or narrows them.
-		static float CharAdvance (string c, float size, int widthStyle) => (c [0] < 0x80 ? 0.6f : 1f) * size * widthStyle / 5f;
+		static float CharAdvance (string c, float size, int widthStyle) => (c [0] < 0x80 ? 0.6f : 1f) * size * widthStyle / FontStyleHost.WidthNormal;
 
 		public static int Advance (string text, float size, int widthStyle) =>
 			(int) Math.Ceiling (Math.Round (Characters (text).Sum (c => CharAdvance (c, size, widthStyle)), 3));
@@ -50,7 +50,7 @@ namespace MapHost {
 		{
 			if (string.IsNullOrEmpty (text) || size <= 0)
 				return (0, 0, Array.Empty<byte> ());
-			int widthStyle = style == null ? 5 : (int) style.Call ("getWidth", "()I")!;
+			int widthStyle = style == null ? FontStyleHost.WidthNormal : (int) style.Call ("getWidth", "()I")!;
 			int margin = (int) Math.Ceiling (Math.Max (0, stroke)) + (sdf ? (int) Math.Ceiling (size / 8) : 0);
 			int width = Advance (text, size, widthStyle) + 2 * margin;
 			int height = (int) Math.Ceiling (Math.Round (size * 1.2f, 3)) + 2 * margin;
