@@ -75,27 +75,27 @@ namespace ImHost {
 	public static class V2GroupEvents {
 		const string S = "Ljava/lang/String;", M = "Lcom/tencent/imsdk/v2/V2TIMGroupMemberInfo;", L = "Ljava/util/List;";
 
-		public static void Attach (List<JObject> ls)
+		public static void Attach (List<JObject> listeners)
 		{
-			static Group? G (string id) => Service.Groups.GetValueOrDefault (id);
+			static Group? GroupOf (string id) => Service.Groups.GetValueOrDefault (id);
 			static JObject Members (List<Member> l) => V2Data.List (l.Select (V2Data.MemberFullInfo));
-			Service.MemberEnter += (g, l) => V2Calls.Notify (ls, "onMemberEnter", $"({S}{L})V", g, Members (l));
-			Service.MemberLeave += (g, m) => V2Calls.Notify (ls, "onMemberLeave", $"({S}{M})V", g, V2Data.MemberFullInfo (m));
-			Service.MemberInvited += (g, op, l) => V2Calls.Notify (ls, "onMemberInvited", $"({S}{M}{L})V", g, V2Data.MemberInfo (G (g), op), Members (l));
-			Service.MemberKicked += (g, op, l) => V2Calls.Notify (ls, "onMemberKicked", $"({S}{M}{L})V", g, V2Data.MemberInfo (G (g), op), Members (l));
-			Service.MemberInfoChanged += (g, l) => V2Calls.Notify (ls, "onMemberInfoChanged", $"({S}{L})V", g, V2Data.List (l.Select (V2Data.MemberChangeInfo)));
-			Service.GroupCreated += g => V2Calls.Notify (ls, "onGroupCreated", $"({S})V", g);
-			Service.GroupDismissed += (g, op) => V2Calls.Notify (ls, "onGroupDismissed", $"({S}{M})V", g, V2Data.MemberInfo (null, op));
-			Service.GroupInfoChanged += (g, l) => V2Calls.Notify (ls, "onGroupInfoChanged", $"({S}{L})V", g, V2Data.List (l.Select (V2Data.GroupChangeInfo)));
-			Service.ReceiveJoinApplication += (g, user, reason) => V2Calls.Notify (ls, "onReceiveJoinApplication", $"({S}{M}{S})V", g, V2Data.MemberInfo (null, user), reason);
-			Service.ApplicationProcessed += (g, op, agree, reason) => V2Calls.Notify (ls, "onApplicationProcessed", $"({S}{M}Z{S})V", g, V2Data.MemberInfo (G (g), op), agree, reason);
-			Service.GrantAdministrator += (g, op, l) => V2Calls.Notify (ls, "onGrantAdministrator", $"({S}{M}{L})V", g, V2Data.MemberInfo (G (g), op), Members (l));
-			Service.RevokeAdministrator += (g, op, l) => V2Calls.Notify (ls, "onRevokeAdministrator", $"({S}{M}{L})V", g, V2Data.MemberInfo (G (g), op), Members (l));
-			Service.QuitFromGroup += g => V2Calls.Notify (ls, "onQuitFromGroup", $"({S})V", g);
-			Service.GroupAttributeChanged += (g, d) => V2Calls.Notify (ls, "onGroupAttributeChanged", $"({S}Ljava/util/Map;)V", g, V2Data.AttributeMap (d));
-			Service.TopicCreated += (g, t) => V2Calls.Notify (ls, "onTopicCreated", $"({S}{S})V", g, t);
-			Service.TopicDeleted += (g, l) => V2Calls.Notify (ls, "onTopicDeleted", $"({S}{L})V", g, V2Data.StringList (l));
-			Service.TopicInfoChanged += (g, t) => V2Calls.Notify (ls, "onTopicInfoChanged", $"({S}Lcom/tencent/imsdk/v2/V2TIMTopicInfo;)V", g, V2Data.TopicInfo (t));
+			Service.MemberEnter += (g, l) => V2Calls.Notify (listeners, "onMemberEnter", $"({S}{L})V", g, Members (l));
+			Service.MemberLeave += (g, m) => V2Calls.Notify (listeners, "onMemberLeave", $"({S}{M})V", g, V2Data.MemberFullInfo (m));
+			Service.MemberInvited += (g, op, l) => V2Calls.Notify (listeners, "onMemberInvited", $"({S}{M}{L})V", g, V2Data.MemberInfo (GroupOf (g), op), Members (l));
+			Service.MemberKicked += (g, op, l) => V2Calls.Notify (listeners, "onMemberKicked", $"({S}{M}{L})V", g, V2Data.MemberInfo (GroupOf (g), op), Members (l));
+			Service.MemberInfoChanged += (g, l) => V2Calls.Notify (listeners, "onMemberInfoChanged", $"({S}{L})V", g, V2Data.List (l.Select (V2Data.MemberChangeInfo)));
+			Service.GroupCreated += g => V2Calls.Notify (listeners, "onGroupCreated", $"({S})V", g);
+			Service.GroupDismissed += (g, op) => V2Calls.Notify (listeners, "onGroupDismissed", $"({S}{M})V", g, V2Data.MemberInfo (null, op));
+			Service.GroupInfoChanged += (g, l) => V2Calls.Notify (listeners, "onGroupInfoChanged", $"({S}{L})V", g, V2Data.List (l.Select (V2Data.GroupChangeInfo)));
+			Service.ReceiveJoinApplication += (g, user, reason) => V2Calls.Notify (listeners, "onReceiveJoinApplication", $"({S}{M}{S})V", g, V2Data.MemberInfo (null, user), reason);
+			Service.ApplicationProcessed += (g, op, agree, reason) => V2Calls.Notify (listeners, "onApplicationProcessed", $"({S}{M}Z{S})V", g, V2Data.MemberInfo (GroupOf (g), op), agree, reason);
+			Service.GrantAdministrator += (g, op, l) => V2Calls.Notify (listeners, "onGrantAdministrator", $"({S}{M}{L})V", g, V2Data.MemberInfo (GroupOf (g), op), Members (l));
+			Service.RevokeAdministrator += (g, op, l) => V2Calls.Notify (listeners, "onRevokeAdministrator", $"({S}{M}{L})V", g, V2Data.MemberInfo (GroupOf (g), op), Members (l));
+			Service.QuitFromGroup += g => V2Calls.Notify (listeners, "onQuitFromGroup", $"({S})V", g);
+			Service.GroupAttributeChanged += (g, d) => V2Calls.Notify (listeners, "onGroupAttributeChanged", $"({S}Ljava/util/Map;)V", g, V2Data.AttributeMap (d));
+			Service.TopicCreated += (g, t) => V2Calls.Notify (listeners, "onTopicCreated", $"({S}{S})V", g, t);
+			Service.TopicDeleted += (g, l) => V2Calls.Notify (listeners, "onTopicDeleted", $"({S}{L})V", g, V2Data.StringList (l));
+			Service.TopicInfoChanged += (g, t) => V2Calls.Notify (listeners, "onTopicInfoChanged", $"({S}Lcom/tencent/imsdk/v2/V2TIMTopicInfo;)V", g, V2Data.TopicInfo (t));
 		}
 	}
 }
