@@ -16,15 +16,15 @@ namespace ImHost {
 
 		V2TIMFriendshipManagerImplHost ()
 		{
-			const string L = "(Ljava/util/List;)V";
+			const string LV = "(Ljava/util/List;)V";
 			string me () => Service.LoginUser!;
-			Service.FriendsAdded += l => V2Calls.Notify (listeners, "onFriendListAdded", L, V2Data.List (l.Select (f => V2Data.FriendInfo (me (), f))));
-			Service.FriendsDeleted += l => V2Calls.Notify (listeners, "onFriendListDeleted", L, V2Data.StringList (l));
-			Service.FriendInfoChanged += l => V2Calls.Notify (listeners, "onFriendInfoChanged", L, V2Data.List (l.Select (f => V2Data.FriendInfo (me (), f))));
-			Service.BlackListAdded += l => V2Calls.Notify (listeners, "onBlackListAdded", L, V2Data.List (l.Select (V2Data.FriendInfo)));
-			Service.BlackListDeleted += l => V2Calls.Notify (listeners, "onBlackListDeleted", L, V2Data.StringList (l));
-			Service.FriendApplicationsAdded += l => V2Calls.Notify (listeners, "onFriendApplicationListAdded", L, V2Data.List (l.Select (V2Data.FriendApplication)));
-			Service.FriendApplicationsDeleted += l => V2Calls.Notify (listeners, "onFriendApplicationListDeleted", L, V2Data.StringList (l));
+			Service.FriendsAdded += l => V2Calls.Notify (listeners, "onFriendListAdded", LV, V2Data.List (l.Select (f => V2Data.FriendInfo (me (), f))));
+			Service.FriendsDeleted += l => V2Calls.Notify (listeners, "onFriendListDeleted", LV, V2Data.StringList (l));
+			Service.FriendInfoChanged += l => V2Calls.Notify (listeners, "onFriendInfoChanged", LV, V2Data.List (l.Select (f => V2Data.FriendInfo (me (), f))));
+			Service.BlackListAdded += l => V2Calls.Notify (listeners, "onBlackListAdded", LV, V2Data.List (l.Select (V2Data.FriendInfo)));
+			Service.BlackListDeleted += l => V2Calls.Notify (listeners, "onBlackListDeleted", LV, V2Data.StringList (l));
+			Service.FriendApplicationsAdded += l => V2Calls.Notify (listeners, "onFriendApplicationListAdded", LV, V2Data.List (l.Select (V2Data.FriendApplication)));
+			Service.FriendApplicationsDeleted += l => V2Calls.Notify (listeners, "onFriendApplicationListDeleted", LV, V2Data.StringList (l));
 			Service.FriendApplicationsRead += () => V2Calls.Notify (listeners, "onFriendApplicationListRead", "()V");
 		}
 
