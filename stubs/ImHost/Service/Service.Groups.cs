@@ -160,7 +160,7 @@ namespace ImHost {
 				GroupDismissed?.Invoke (g.GroupID, actor);
 		}
 
-		// The groups the actor is in (communities too unless onlyCommunities is false and... see GetJoinedCommunities).
+		// The groups the actor is in, communities among them; GetJoinedCommunities: only the communities.
 		public static List<Group> GetJoinedGroups (string actor) => Groups.Values.Where (g => g.Members.ContainsKey (actor)).ToList ();
 		public static List<Group> GetJoinedCommunities (string actor) => GetJoinedGroups (actor).Where (g => g.SupportTopic).ToList ();
 
