@@ -2,7 +2,7 @@ using Android.App;
 using Com.Amap.Api.Maps;
 using Xunit;
 
-#pragma warning disable CS0618 // the deprecated settings are part of the job
+#pragma warning disable CS0618 // the deprecated settings are tested too
 
 namespace BackEnd.Tests.Map {
 	public class SetupTests {
