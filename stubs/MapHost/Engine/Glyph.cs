@@ -118,7 +118,7 @@ namespace MapHost {
 				}
 				breaks.Add (text.Length);
 			}
-			Fields ["breakResult"] = Vm.NewList (breaks.Select (b => (JObject?) Vm.Box (b)));
+			Fields ["breakResult"] = Vm.NewList (breaks.Select (b => Vm.Box (b)));
 			return breaks.ToArray ();
 		}
 	}
