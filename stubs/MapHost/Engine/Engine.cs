@@ -262,11 +262,11 @@ namespace MapHost {
 				return;
 			}
 			var b = before.Value;
-			if (b.Item1 != now.Zoom)
+			if (b.zoom != now.Zoom)
 				w.Call ("invalidateZoomController", "(F)V", now.Zoom);
-			if (b.Item2 != now.Angle || b.Item3 != now.Tilt)
+			if (b.angle != now.Angle || b.tilt != now.Tilt)
 				w.Call ("invalidateCompassView", "()V");
-			if (b.Item1 != now.Zoom || b.Item4 != now.CenterX || b.Item5 != now.CenterY)
+			if (b.zoom != now.Zoom || b.x != now.CenterX || b.y != now.CenterY)
 				w.Call ("invalidateScaleView", "()V");
 		}
 
@@ -363,7 +363,7 @@ namespace MapHost {
 		{
 			if (view.engineCallback != null)
 				return Ask ("requireCharsWidths", "(I[III)[B", engineId, codes, fontSize, style);
-			return (codes ?? Array.Empty<int> ()).Select (c => (byte) Math.Min (255, GlyphLoaderHost.Advance (char.ConvertFromUtf32 (c), fontSize, 5))).ToArray ();
+			return (codes ?? Array.Empty<int> ()).Select (c => (byte) Math.Min (byte.MaxValue, GlyphLoaderHost.Advance (char.ConvertFromUtf32 (c), fontSize, FontStyleHost.WidthNormal))).ToArray ();
 		}
 
 		// Switches and settings of an engine
